@@ -1,0 +1,26 @@
+using System;
+using System.Xml.Serialization;
+using System.Security.Cryptography;
+using System.Security;
+using System.Xml.Schema;
+using Galroza.GalrozaWebServices;
+using Galroza.GalrozaWebServices.GalrozaWsDati;
+using Galroza.GalrozaWebServices.GalrozaWsDocumenti;
+using Galroza.GalrozaWebServices.GalrozaWsSearch;
+using Galroza.GalrozaWebServices.GalrozaWsLogin;
+using System.Web.Services;
+using System.Collections.Generic;
+
+
+namespace Galroza.BL.Managers
+{
+    /// <summary>
+    /// EventArgs personalizzata per la gestione dei retrun dei webservice
+    /// </summary>
+
+    public class GalrozaDocumentiServerEventArgs : EventArgs
+    {
+        //documentiServer
+        public List<DocumentoServer> documentiServer { get; set; }
+    }
+}
