@@ -1,4 +1,5 @@
 namespace GalrozaWebServices.GalrozaWsDati {
+    using GalrozaWebServices.GalrozaWsLogin;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]

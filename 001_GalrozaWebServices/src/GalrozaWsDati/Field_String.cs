@@ -1,4 +1,5 @@
 namespace GalrozaWebServices.GalrozaWsDati {
+    using GalrozaWebServices.GalrozaWsSearch;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace GalrozaWebServices.GalrozaWsDati {
+    using GalrozaWebServices.GalrozaWsLogin;
     public partial class GALROZA_Dati : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.Alreza.it/Arxivar/Dm_Rubrica_Delete", RequestNamespace="http://www.Alreza.it/Arxivar", ResponseNamespace="http://www.Alreza.it/Arxivar", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

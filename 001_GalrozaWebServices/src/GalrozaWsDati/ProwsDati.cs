@@ -1,4 +1,5 @@
 namespace GalrozaWebServices.GalrozaWsDati {
+    using GalrozaWebServices.GalrozaWsSearch;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

@@ -1,4 +1,6 @@
 namespace GalrozaWebServices.GalrozaWsDocumenti {
+    using GalrozaWebServices.GalrozaWsDati;
+    using GalrozaWebServices.GalrozaWsLogin;
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;

@@ -1,4 +1,5 @@
 namespace GalrozaWebServices.GalrozaWsSearch {
+    using GalrozaWebServices.GalrozaWsDati;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
