@@ -1,5 +1,4 @@
 namespace GalrozaWebServices.GalrozaWsDati {
-    using GalrozaWebServices.GalrozaWsSearch;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]

@@ -5,7 +5,7 @@ namespace GalrozaWebServices.GalrozaWsDati {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum AllowZeroFilterMode {
         
         /// <remarks/>
@@ -15,8 +15,11 @@ namespace GalrozaWebServices.GalrozaWsDati {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum DbType {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -32,15 +35,21 @@ namespace GalrozaWebServices.GalrozaWsDati {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_AllegatiDoc_Blocco {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_AllegatiDoc_Kind {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -48,13 +57,19 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Aoo_Mode {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Aoo_SaveType {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -62,6 +77,9 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Barcode_TipoImpronta {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -69,6 +87,9 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_CampiSpecifici_AutoComAll {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -76,6 +97,9 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_CampiSpecifici_Classe {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -83,6 +107,9 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_CampiSpecifici_DeleteRule {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -90,6 +117,9 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_CampiSpecifici_Stato {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -97,6 +127,9 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_CampiSpecifici_ValidationType {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -104,20 +137,29 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Campi_Classe {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_CatRubriche_Tipo {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Counters_Tables {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -125,19 +167,25 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_DatiProfilo_Campo {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_ElencoPratiche_StatoPratica {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Elenco_Ricerche_ModOpen {
         
         /// <remarks/>
@@ -147,29 +195,41 @@ namespace GalrozaWebServices.GalrozaWsDati {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Emergenza_Tipo {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Fascicoli_ArchiveMode {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Mask_MaskKind {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Mask_Type {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -177,13 +237,19 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_MonitoredFolders_ParseMode {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_PermessiAllegati_AccessType {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -191,6 +257,9 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Permessi_Rubrica_Accesso {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -198,6 +267,9 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Pn_Device_Kind {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -205,6 +277,9 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Pn_Notifications_App_Kind {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -242,6 +317,9 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Rubrica_Priorita {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -249,6 +327,9 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Rubrica_Stato {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -256,13 +337,19 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Rubrica_Tipo {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_SecurityDoc_EditDoc {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -270,12 +357,15 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Stamp_Security {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Tabelle_Tabella {
         
         /// <remarks/>
@@ -285,15 +375,21 @@ namespace GalrozaWebServices.GalrozaWsDati {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_TipiDocumento_DataDocMode {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_TipiDocumento_DuplicateMode {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -301,34 +397,49 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_TipiDocumento_Mode {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_TipiDocumento_Pa {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_TipiDocumento_RequireFile {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_TipiDocumento_RuMode {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_TipiDocumento_Stato {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -336,6 +447,9 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Utenti_Gruppo {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -343,6 +457,9 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Utenti_MustChangePassword {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -350,13 +467,19 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum Dm_Utenti_StatoUtente {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum GalrozaCompressionMode {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -372,7 +495,7 @@ namespace GalrozaWebServices.GalrozaWsDati {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum ShowGroupsMode {
         
         /// <remarks/>
@@ -600,7 +723,7 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Dm_Profile_ForInsert : Dm_Profile_Insert_Base {
     }
     
@@ -609,7 +732,7 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Dm_Profile_Insert_For_Barcode : Dm_Profile_Insert_Base {
     }
     
@@ -618,7 +741,7 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Dm_Profile_Insert_For_Mail : Dm_Profile_Insert_Base {
     }
     
@@ -627,7 +750,7 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Dm_Profile_Insert_For_Module : Dm_Profile_Insert_Base {
     }
     
@@ -647,6 +770,7 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Dm_Profile_Result : Base {
+        
         private Security_Exception eXCEPTIONField;
         
         /// <remarks/>
@@ -827,8 +951,17 @@ namespace GalrozaWebServices.GalrozaWsDati {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Note : Dm_Note {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
+    public class OrderBy : Base {
     }
     
     /// <remarks/>

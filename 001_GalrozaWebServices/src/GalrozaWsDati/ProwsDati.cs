@@ -1,5 +1,4 @@
 namespace GalrozaWebServices.GalrozaWsDati {
-    using GalrozaWebServices.GalrozaWsSearch;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

@@ -6,13 +6,19 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum AllegatiWork_SearchMode {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum EJoinMode {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -20,6 +26,9 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum EOrderByDirection {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -27,6 +36,9 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum NoteWork_SearchMode {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -34,6 +46,9 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public enum TaskWorork_SearchMode {
+        
+        /// <remarks/>
+        Non_Impostato,
     }
     
     /// <remarks/>
@@ -50,7 +65,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class FieldNrGiorni : Field_Int_Base {
     }
     
@@ -59,7 +74,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Field_BitComparison : Field_Abstract {
     }
     
@@ -68,7 +83,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Field_DateTime : Field_Int_Base {
     }
     
@@ -77,7 +92,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Field_DmRelazioni_FromTo : Field_Int_Base {
     }
     
@@ -86,7 +101,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Field_Double : Field_Int_Base {
     }
     
@@ -95,7 +110,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Field_Full_Text : Field_Abstract {
     }
     
@@ -104,7 +119,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Field_Int : Field_Int_Base {
     }
     
@@ -113,7 +128,25 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
+    public class Field_MultiValue : Field_MultiValueBase {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
+    public class Field_MultiValueClassi : Field_MultiValueBase {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Field_String_LinguaCampi : Field_String {
     }
     
@@ -122,7 +155,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Field_String_Periodo : Field_String {
     }
     
@@ -131,7 +164,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Field_String_Traduzioni_Pkg : Field_String {
     }
     
@@ -140,7 +173,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_DmCampiClasseLegami : Join_Abstract {
     }
     
@@ -149,7 +182,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_AllegatiWork : Join_Abstract {
     }
     
@@ -158,7 +191,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_Allegati_Doc : Join_Abstract {
     }
     
@@ -167,7 +200,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_Autore : Join_Abstract {
     }
     
@@ -176,7 +209,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_CampiSpecGrp : Join_Abstract {
     }
     
@@ -185,7 +218,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_CatRubriche : Join_Abstract {
     }
     
@@ -194,7 +227,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_Collaboration_Template_M : Join_Abstract {
     }
     
@@ -239,7 +272,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_Dati_Ente : Join_Abstract {
     }
     
@@ -248,7 +281,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_DevDoc : Join_Abstract {
     }
     
@@ -257,7 +290,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_DocAllegati : Join_Abstract {
     }
     
@@ -266,7 +299,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_ElencoPratiche : Join_Abstract {
     }
     
@@ -275,7 +308,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_Fascicoli : Join_Abstract {
     }
     
@@ -284,7 +317,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_FascicoliSession : Join_Abstract {
     }
     
@@ -293,7 +326,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_Index : Join_Abstract {
     }
     
@@ -302,7 +335,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_LinguaCampi : Join_Abstract {
     }
     
@@ -311,7 +344,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_MapWorkflow : Join_Abstract {
     }
     
@@ -320,7 +353,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_PermessiAllegati : Join_Abstract {
     }
     
@@ -329,7 +362,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_Permessi_Folder : Join_Abstract {
     }
     
@@ -338,7 +371,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_Permessi_Profili : Join_Abstract {
     }
     
@@ -347,7 +380,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_ProcessDoc : Join_Abstract {
     }
     
@@ -356,7 +389,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_Profile_Pratica : Join_Abstract {
     }
     
@@ -365,7 +398,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_Relazioni : Join_Abstract {
     }
     
@@ -374,7 +407,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_Roles_User : Join_Abstract {
     }
     
@@ -383,7 +416,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_TaskWork : Join_Abstract {
     }
     
@@ -392,7 +425,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_TempSessionDoc : Join_Abstract {
     }
     
@@ -401,7 +434,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_Testo : Join_Abstract {
     }
     
@@ -410,7 +443,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_TipoDocumento : Join_Abstract {
     }
     
@@ -419,7 +452,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Dm_UsersWork : Join_Abstract {
     }
     
@@ -428,7 +461,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Sd_Assocdoc : Join_Abstract {
     }
     
@@ -437,7 +470,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Abletech.it/Arxivar")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.Alreza.it/Arxivar")]
     public class Join_Ws_DocToIx : Join_Abstract {
     }
 }

@@ -1,5 +1,4 @@
 namespace GalrozaWebServices.GalrozaWsSearch {
-    using GalrozaWebServices.GalrozaWsDati;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
