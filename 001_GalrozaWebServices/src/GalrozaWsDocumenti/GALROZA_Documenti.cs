@@ -81,7 +81,7 @@ namespace GalrozaWebServices.GalrozaWsDocumenti {
         private bool useDefaultCredentialsSetExplicitly;
         
         public GALROZA_Documenti() {
-            this.Url = "http://127.0.0.1/ARXivarWebService/GALROZA_documenti.asmx";
+            this.Url = "http://203.0.113.21/ARXivarWebService/GALROZA_documenti.asmx";
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

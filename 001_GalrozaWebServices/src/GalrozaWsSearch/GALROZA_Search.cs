@@ -82,7 +82,7 @@ namespace GalrozaWebServices.GalrozaWsSearch {
         
         /// <remarks/>
         public GALROZA_Search() {
-            this.Url = "http://127.0.0.1/ARXivarWebService/GALROZA_Search.asmx";
+            this.Url = "http://192.168.17.21/ARXivarWebService/GALROZA_Search.asmx";
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;
