@@ -107,7 +107,7 @@ namespace Android.Content
                 var value = e.Value is System.Collections.IEnumerable list && !(e.Value is string)
                     ? "[" + string.Join(", ", list.Cast<object>()) + "]"
                     : Convert.ToString(e.Value);
-                s.Append("\n  extra ").Append(e.Key).Append(" = ").Append(value);
+                s.Append("\n  extra ").Append(e.Key).Append(" = ").Append(value?.Replace("\n", "\n      "));
             }
             return s.ToString();
         }

@@ -120,14 +120,14 @@ namespace Android.App
 
         /// <summary>
         /// Waits until the UI queue is empty, no async operation started on the UI thread is
-        /// pending and no pool thread runs work the app started, for a quiet spell of 300 ms.
+        /// pending and no pool thread runs work the app started, for a quiet spell of half a second.
         /// False when the timeout passes first.
         /// </summary>
         internal bool WaitIdle(TimeSpan timeout)
         {
             var total = Stopwatch.StartNew();
             var quiet = Stopwatch.StartNew();
-            while (quiet.ElapsedMilliseconds < 300)
+            while (quiet.ElapsedMilliseconds < 500)
             {
                 if (Stopped) return true;
                 if (total.Elapsed > timeout) return false;

@@ -8,6 +8,7 @@ using System.Net;
 using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading;
 using Android.App;
 using Android.Content;
 using Android.Runtime;
@@ -32,7 +33,8 @@ namespace AndroidDevice
   tab <n|label>        switch tab
   refresh              pull the list down to refresh
   sign                 in the signing app: sign the PDF named in the intent and return
-  wait [<seconds>]     wait until the app's pending work is done (default 60 s)
+  wait [<seconds>]     wait until the app's pending work is done (at most 60 s by default)
+  wait <text>          wait until the screen shows the text (at most 60 s), then as above
   quit                 end the app (Application.OnTerminate)";
 
         readonly AppRuntime runtime;
@@ -69,8 +71,12 @@ namespace AndroidDevice
             string error = null;
             if (verb == "wait")
             {
-                var seconds = int.TryParse(arg, out var s) ? s : 60;
-                if (!runtime.Looper.WaitIdle(TimeSpan.FromSeconds(seconds))) error = $"still busy after {seconds} s";
+                var text = int.TryParse(arg, out var seconds) ? "" : arg;
+                var limit = TimeSpan.FromSeconds(text == "" && arg != "" ? seconds : 60);
+                var waited = System.Diagnostics.Stopwatch.StartNew();
+                while (text != "" && runtime.Crash == null && !Screen().Contains(text) && waited.Elapsed < limit) Thread.Sleep(100);
+                if (!runtime.Looper.WaitIdle(limit - waited.Elapsed)) error = $"still busy after {limit.TotalSeconds} s";
+                else if (text != "" && runtime.Crash == null && !Screen().Contains(text)) error = "not on screen: " + text;
             }
             else if (verb == "quit")
             {
