@@ -51,15 +51,16 @@ namespace Android.OS
     {
     }
 
-    /// <summary>Policies are kept, not enforced: the stand-in has no disk or network detection.</summary>
+    /// <summary>The stand-in detects no disk or network use, so a policy changes nothing.</summary>
     public static class StrictMode
     {
-        internal static VmPolicy CurrentVmPolicy;
-        internal static ThreadPolicy CurrentThreadPolicy;
+        public static void SetVmPolicy(VmPolicy policy)
+        {
+        }
 
-        public static void SetVmPolicy(VmPolicy policy) => CurrentVmPolicy = policy;
-
-        public static void SetThreadPolicy(ThreadPolicy policy) => CurrentThreadPolicy = policy;
+        public static void SetThreadPolicy(ThreadPolicy policy)
+        {
+        }
 
         public sealed class VmPolicy
         {
@@ -71,19 +72,11 @@ namespace Android.OS
 
         public sealed class ThreadPolicy
         {
-            internal bool PermitsAll;
-
             public sealed class Builder
             {
-                bool permitAll;
+                public Builder PermitAll() => this;
 
-                public Builder PermitAll()
-                {
-                    permitAll = true;
-                    return this;
-                }
-
-                public ThreadPolicy Build() => new ThreadPolicy { PermitsAll = permitAll };
+                public ThreadPolicy Build() => new ThreadPolicy();
             }
         }
     }
