@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Galroza.BL.Contracts;
 using System.Xml.Serialization;
-using Galroza.DL.SQLite;
+using SQLite;
 
 namespace Galroza.BL
 {

@@ -1,7 +1,7 @@
 using System;
 using Galroza.BL.Contracts;
 using System.Xml.Serialization;
-using Galroza.DL.SQLite;
+using SQLite;
 
 namespace Galroza.BL
 {

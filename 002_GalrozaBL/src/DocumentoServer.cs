@@ -2,7 +2,7 @@ using System;
 using Galroza.BL.Contracts;
 using System.Xml.Serialization;
 using System.Linq;
-using Galroza.DL.SQLite;
+using SQLite;
 
 namespace Galroza.BL
 {
@@ -30,7 +30,6 @@ namespace Galroza.BL
             get;
             set;
         }
-        [Ignore]
         public string FlatString()
         {
             // Builds a '$'-delimited search string. A zero ID or DateTime.MinValue becomes "ND",
@@ -44,7 +43,6 @@ namespace Galroza.BL
             this.Numero.ToUpper(),
             this.Oggetto.ToUpper());
         }
-        [Ignore]
         public bool MatchFilter(string filter)
         {
             // A null or empty filter matches every document.

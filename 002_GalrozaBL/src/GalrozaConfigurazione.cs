@@ -5,7 +5,7 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using JALVIREL.Utilities;
-using Galroza.GalrozaWebServices.GalrozaWsLogin;
+using GalrozaWebServices.GalrozaWsLogin;
 
 
 

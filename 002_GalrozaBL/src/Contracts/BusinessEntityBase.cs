@@ -1,5 +1,5 @@
 using System.Xml.Serialization;
-using Galroza.DL.SQLite;
+using SQLite;
 
 
 namespace Galroza.BL.Contracts

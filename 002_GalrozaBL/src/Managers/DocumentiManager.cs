@@ -91,11 +91,13 @@ namespace Galroza.BL.Managers
         #region Metodi
         static DocumentiServerManager() { }
         /// <summary>
-        /// Unlike DocumentiManager.UpdateDocumentiData, nothing is deleted first. The list is saved
-        /// on top of the rows already stored, and the method is public.
+        /// Like DocumentiManager.UpdateDocumentiData, the stored list is replaced: an empty list
+        /// clears it. The method is public.
         /// </summary>
         public static void UpdateDocumentiData(IList<DocumentoServer> documenti)
         {
+            Galroza.DAL.DataManager.DeleteDocumentiServer();
+
             Galroza.DAL.DataManager.SaveDocumentiServer(documenti);
         }
         public static void DeleteDocumento(DocumentoServer documento)

@@ -3,11 +3,11 @@ using System.Xml.Serialization;
 using System.Security.Cryptography;
 using System.Security;
 using System.Xml.Schema;
-using Galroza.GalrozaWebServices;
-using Galroza.GalrozaWebServices.GalrozaWsDati;
-using Galroza.GalrozaWebServices.GalrozaWsDocumenti;
-using Galroza.GalrozaWebServices.GalrozaWsSearch;
-using Galroza.GalrozaWebServices.GalrozaWsLogin;
+using GalrozaWebServices;
+using GalrozaWebServices.GalrozaWsDati;
+using GalrozaWebServices.GalrozaWsDocumenti;
+using GalrozaWebServices.GalrozaWsSearch;
+using GalrozaWebServices.GalrozaWsLogin;
 using System.Web.Services;
 
 

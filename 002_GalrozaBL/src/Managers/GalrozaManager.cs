@@ -29,7 +29,7 @@ namespace Galroza.BL.Managers
         /// </summary>
         private static bool KeepOnLine
         {
-            get { return !Convert.ToBoolean(Galroza.BL.Managers.GalrozaConfigurazione.OfflineMode); }
+            get { return !Convert.ToBoolean(Galroza.BL.GalrozaConfigurazione.OfflineMode); }
         }
 
         private static GalrozaWebServices.GalrozaWsSearch.Dm_Profile_Search _dmProfileSearch;
@@ -166,7 +166,7 @@ namespace Galroza.BL.Managers
 
         }
 
-        public static void ScaricaDocumento(global::Galroza.BL.Managers.DocumentoServer docServer)
+        public static void ScaricaDocumento(global::Galroza.BL.DocumentoServer docServer)
         {
             GalrozaProxyWebServiceProvider.ClientDocumenti.Dm_Profile_GetDocumentAsync(GalrozaConfigurazione.SessionID, docServer.DocSystemID, docServer);
         }

@@ -5,7 +5,7 @@ using Android.Widget;
 using Android.App;
 using Android.Views;
 using Galroza.BL;
-using Galroza.BL.Constants;
+using static Galroza.Constants;
 using JALVIREL.Utilities;
 using Java.Lang;
 

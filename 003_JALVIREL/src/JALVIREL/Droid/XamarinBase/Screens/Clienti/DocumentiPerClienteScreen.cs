@@ -16,7 +16,7 @@ using System.Collections;
 using Galroza.BL.Managers;
 using Galroza.BL;
 using Galroza.Adapters;
-using Galroza.BL.Constants;
+using static Galroza.Constants;
 using JALVIREL.Droid.XamarinBase.Screens.About;
 using Android.Content.PM;
 using Java.Lang;

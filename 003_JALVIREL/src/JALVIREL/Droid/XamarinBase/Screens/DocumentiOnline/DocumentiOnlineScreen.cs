@@ -13,7 +13,7 @@ using Android.Widget;
 using MonoDroid.Dialog;
 using JALVIREL.BL;
 using JALVIREL.BL.Managers;
-using JALVIREL.Constants;
+using static Galroza.Constants;
 using JALVIREL.Utilities;
 using System;
 using System.Collections.Generic;
