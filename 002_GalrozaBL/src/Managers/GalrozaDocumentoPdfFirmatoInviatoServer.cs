@@ -22,7 +22,7 @@ namespace Galroza.BL.Managers
         //documento
         public Documento documento { get; set; }
         //galrozaSecurityException
-        public GalrozaWebServices.GalrozaWsDocumenti.Security_Exception galrozaSecurityException { get; set; }
+        public GalrozaWebServices.GalrozaWsLogin.Security_Exception galrozaSecurityException { get; set; }
     }
 
 }

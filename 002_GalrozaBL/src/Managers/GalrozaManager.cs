@@ -321,7 +321,7 @@ namespace Galroza.BL.Managers
             IList<Documento> documenti = DocumentiManager.GetDocumentiFirmati(); // seleziona tutti i docuumenti firmati
             foreach (Documento d in documenti)
             {
-                GalrozaWebServices.GalrozaWsDocumenti.Galroza_File file = new GalrozaWebServices.GalrozaWsDocumenti.Galroza_File();
+                GalrozaWebServices.GalrozaWsDati.Galroza_File file = new GalrozaWebServices.GalrozaWsDati.Galroza_File();
                 file.CreationDate = DateTime.Now;
                 file.Estensione = "pdf";
                 file.FileName = d.NomeFile;
@@ -344,7 +344,7 @@ namespace Galroza.BL.Managers
         {
             JALVIREL.BL.Managers.LoggerManager.DebugMethod(System.Reflection.MethodBase.GetCurrentMethod().ReflectedType.FullName);
 
-            var file = new GalrozaWebServices.GalrozaWsDocumenti.Galroza_File()
+            var file = new GalrozaWebServices.GalrozaWsDati.Galroza_File()
             {
                 CreationDate = DateTime.Now,
                 Estensione = "pdf",
@@ -382,9 +382,9 @@ namespace Galroza.BL.Managers
 
             var risultatoGetData = await tcsDm_Profile_SetDocument.Task;
             var ex = risultatoGetData.Result;
-            // Only a None security result counts as accepted; any other value leaves everything
+            // Only a Nothing security result counts as accepted; any other value leaves everything
             // local in place.
-            if (ex == GalrozaWebServices.GalrozaWsDocumenti.Security_Exception.None)
+            if (ex == GalrozaWebServices.GalrozaWsLogin.Security_Exception.Nothing)
             {
                 GalrozaWebServices.GalrozaWsDati.Dm_Profile_ForUpdate profiloAggiornato = await OttieniProfiloPerAggiornamentoTask(doc.DocSystemID);
                 var aggiornamentoOk = await AggiornaStatoProfiloSulServerTask(profiloAggiornato);
@@ -410,7 +410,7 @@ namespace Galroza.BL.Managers
         {
             JALVIREL.BL.Managers.LoggerManager.DebugMethod(System.Reflection.MethodBase.GetCurrentMethod().ReflectedType.FullName);
 
-            var file = new GalrozaWebServices.GalrozaWsDocumenti.Galroza_File()
+            var file = new GalrozaWebServices.GalrozaWsDati.Galroza_File()
             {
                 CreationDate = DateTime.Now,
                 Estensione = "pdf",
@@ -450,7 +450,7 @@ namespace Galroza.BL.Managers
             {
                 var risultatoGetData = await tcsDm_Profile_SetDocument.Task;
                 var securityException = risultatoGetData.Result;
-                if (securityException == GalrozaWebServices.GalrozaWsDocumenti.Security_Exception.None)
+                if (securityException == GalrozaWebServices.GalrozaWsLogin.Security_Exception.Nothing)
                 {
                     GalrozaWebServices.GalrozaWsDati.Dm_Profile_ForUpdate profiloAggiornato = await OttieniProfiloPerAggiornamentoTask(doc.DocSystemID);
                     var aggiornamentoOk = await AggiornaStatoProfiloSulServerTask(profiloAggiornato);
@@ -540,7 +540,7 @@ namespace Galroza.BL.Managers
             try
             {
                 GalrozaWebServices.GalrozaWsDati.Dm_Profile_Result res = risultato.Result;
-                return res.EXCEPTION == GalrozaWebServices.GalrozaWsDati.Security_Exception.None;
+                return res.EXCEPTION == GalrozaWebServices.GalrozaWsLogin.Security_Exception.Nothing;
             }
             catch
             {
