@@ -99,6 +99,9 @@ namespace Android.App
         /// <summary>As Android: a pick in the options menu (feature 0) goes to OnOptionsItemSelected.</summary>
         public virtual bool OnMenuItemSelected(int featureId, IMenuItem item) => featureId == 0 && OnOptionsItemSelected(item);
 
+        /// <summary>As Android: the options menu is made again the next time it is shown.</summary>
+        public void InvalidateOptionsMenu() => MenuCreated = false;
+
         public void SetContentView(int layoutResID) => Content = LayoutInflater.Inflate(layoutResID, null);
 
         public View FindViewById(int id) => Content?.FindViewById(id);

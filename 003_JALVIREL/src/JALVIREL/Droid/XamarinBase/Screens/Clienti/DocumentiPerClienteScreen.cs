@@ -9,7 +9,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Widget;
 using Android.Views;
-using Galroza.Funzioni;
 using Android.Text;
 using Galroza.Utilities;
 using System.Collections;

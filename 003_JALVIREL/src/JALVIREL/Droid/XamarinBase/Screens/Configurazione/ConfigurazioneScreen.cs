@@ -293,7 +293,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Configurazione
                         switch (loginModel.GalrozaLogOnErrorType)
                         {
 
-                            case GalrozaLogOnErrorType.NoError:
+                            case GalrozaLogOnErrorType.None:
 
                                 _messaggioProgressView = "Rete OK\r\nLogin OK\r\n> Controllo nome vista...";
                                 if (_progress != null)
@@ -343,12 +343,12 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Configurazione
                                 }
 
                                 break;
-                            case GalrozaLogOnErrorType.ErroreCredenziali:
+                            case GalrozaLogOnErrorType.WrongUsernameOrPassword:
                                 _titoloAlertView = "Errore credenziali Arxivar";
                                 _messaggioAlertView =
                                     "Impossibile collegarsi al server Arxivar con le credenziali indicate.\r\nControllare il nome utente e/o la password quindi riprovare.\r\nSe il problema persiste contattare il centro assistenza";
                                 break;
-                            case GalrozaLogOnErrorType.MissingFnLicence:
+                            case GalrozaLogOnErrorType.AuthorizationLicenseModule:
                                 _titoloAlertView = "Errore Licenza";
                                 _messaggioAlertView =
                                     "Nessuna licenza MOBILEOFFICE SIGN disponbile per l'utente connesso";

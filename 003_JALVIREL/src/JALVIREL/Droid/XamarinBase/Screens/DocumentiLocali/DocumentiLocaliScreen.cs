@@ -13,7 +13,6 @@ using Android.Support.V4.Widget;
 using Galroza.BL.Managers;
 using Galroza.BL;
 using Galroza.BL.Contracts;
-using Galroza.Contracts;
 using Galroza.Adapters;
 using JALVIREL.BL.Managers;
 using static Galroza.Constants;

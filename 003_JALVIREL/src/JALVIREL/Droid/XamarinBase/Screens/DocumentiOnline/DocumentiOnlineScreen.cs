@@ -10,7 +10,6 @@ using Android.Text.Method;
 using Android.Views;
 using Android.Webkit;
 using Android.Widget;
-using MonoDroid.Dialog;
 using JALVIREL.BL;
 using JALVIREL.BL.Managers;
 using static Galroza.Constants;
