@@ -10,8 +10,8 @@ using System.Xml.Linq;
 using GalrozaWebServices.GalrozaWsDati;
 using GalrozaWebServices.GalrozaWsLogin;
 using GalrozaWebServices.GalrozaWsSearch;
-using Galroza_File = GalrozaWebServices.GalrozaWsDocumenti.Galroza_File;
-using Security_Exception = GalrozaWebServices.GalrozaWsDocumenti.Security_Exception;
+using Base_Selected = GalrozaWebServices.GalrozaWsSearch.Base_Selected;
+using Field_String = GalrozaWebServices.GalrozaWsSearch.Field_String;
 
 namespace GalrozaServer
 {
@@ -48,7 +48,7 @@ namespace GalrozaServer
                 return new LoginModel { GalrozaLogOnErrorType = GalrozaLogOnErrorType.WrongUsernameOrPassword };
             var sessione = Guid.NewGuid().ToString("N");
             _sessioni[sessione] = userName;
-            return new LoginModel { SessionId = sessione, GalrozaLogOnErrorType = GalrozaLogOnErrorType.NoError };
+            return new LoginModel { SessionId = sessione, GalrozaLogOnErrorType = GalrozaLogOnErrorType.None };
         }
 
         public bool IsActive(string sessionId)
@@ -87,7 +87,7 @@ namespace GalrozaServer
             if (file?.File == null)
                 return Security_Exception.File_Required;
             _file[docNumber] = file.File;
-            return Security_Exception.None;
+            return Security_Exception.Nothing;
         }
 
         #endregion
@@ -168,12 +168,12 @@ namespace GalrozaServer
         {
             Sessione(sessionId);
             if (profile == null || !_profili.TryGetValue(profile.DocNumber, out var profilo))
-                return new Dm_Profile_Result { EXCEPTION = GalrozaWebServices.GalrozaWsDati.Security_Exception.Dm_Profile_Not_Found };
+                return new Dm_Profile_Result { EXCEPTION = Security_Exception.Dm_Profile_Not_Found };
             var stato = _stati.FirstOrDefault(s => string.Equals(s, profile.Stato, StringComparison.OrdinalIgnoreCase));
             if (stato == null)
-                return new Dm_Profile_Result { EXCEPTION = GalrozaWebServices.GalrozaWsDati.Security_Exception.State_Not_Exist };
+                return new Dm_Profile_Result { EXCEPTION = Security_Exception.State_Not_Exist };
             profilo.SetAttributeValue("STATO", stato);
-            return new Dm_Profile_Result { EXCEPTION = GalrozaWebServices.GalrozaWsDati.Security_Exception.None };
+            return new Dm_Profile_Result { EXCEPTION = Security_Exception.Nothing };
         }
 
         #endregion
