@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Galroza.BL;
 using Galroza.BL.Managers;
+using GalrozaWebServices.GalrozaWsLogin;
 using System.Security.Cryptography;
 using Xunit;
 
@@ -181,6 +183,41 @@ namespace Galroza.Tests
 
                 Assert.Equal(Firmato, FileSulServer(201));
                 Assert.Equal("FIRMATO", StatoSulServer(201));
+            }
+        }
+
+        [Fact]
+        public async Task InviaDocumentiFirmati_CaricaOgniFirmatoEDaLEsitoDiCiascuno()
+        {
+            using (var server = new ServerDiProva())
+            {
+                await server.Login();
+                byte[] originale201 = FileSulServer(201);
+                DocumentiManager.UpdateDocumento(new Documento { DocSystemID = 201, NomeFile = "doc201.pdf" });
+                DocumentoFirmatoInLocale(202);
+                DocumentoFirmatoInLocale(999);
+                var esiti = new ConcurrentDictionary<int, Security_Exception>();
+                var arrivati = new TaskCompletionSource<bool>();
+                EventHandler<GalrozaDocumentoPdfFirmatoInviatoServer> gestore = (s, e) =>
+                {
+                    esiti[e.documento.DocSystemID] = e.galrozaSecurityException;
+                    if (esiti.Count == 2) arrivati.TrySetResult(true);
+                };
+                GalrozaManager.SetGalrozaDocumentoPdfFirmatoInviato += gestore;
+                try
+                {
+                    GalrozaManager.InviaDocumentiFirmati();
+
+                    Assert.Same(arrivati.Task, await Task.WhenAny(arrivati.Task, Task.Delay(10000)));
+                }
+                finally
+                {
+                    GalrozaManager.SetGalrozaDocumentoPdfFirmatoInviato -= gestore;
+                }
+                Assert.Equal(Security_Exception.Nothing, esiti[202]);
+                Assert.Equal(Security_Exception.Document_Not_Exist, esiti[999]);
+                Assert.Equal(Firmato, FileSulServer(202));
+                Assert.Equal(originale201, FileSulServer(201));
             }
         }
     }

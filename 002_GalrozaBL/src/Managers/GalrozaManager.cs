@@ -319,6 +319,10 @@ namespace Galroza.BL.Managers
             JALVIREL.BL.Managers.LoggerManager.DebugMethod(System.Reflection.MethodBase.GetCurrentMethod().ReflectedType.FullName);
 
             IList<Documento> documenti = DocumentiManager.GetDocumentiFirmati(); // seleziona tutti i docuumenti firmati
+            // Each upload's outcome comes back with its document as user state and is raised as
+            // SetGalrozaDocumentoPdfFirmatoInviato, or SetGalrozaErroreGenerico when the call fails.
+            GalrozaProxyWebServiceProvider.ClientDocumenti.Dm_Profile_SetDocumentCompleted -= DocumentoPdfFirmatoInviato;
+            GalrozaProxyWebServiceProvider.ClientDocumenti.Dm_Profile_SetDocumentCompleted += DocumentoPdfFirmatoInviato;
             foreach (Documento d in documenti)
             {
                 GalrozaWebServices.GalrozaWsDati.Galroza_File file = new GalrozaWebServices.GalrozaWsDati.Galroza_File();
@@ -333,6 +337,16 @@ namespace Galroza.BL.Managers
 
                 GalrozaProxyWebServiceProvider.ClientDocumenti.Dm_Profile_SetDocumentAsync(GalrozaConfigurazione.SessionID, d.DocSystemID, file, true, d); //para 3false assegno stato da profilo. se true assegna stato in base a quello introdotto nel server
             }
+        }
+
+        private static void DocumentoPdfFirmatoInviato(object sender, GalrozaWebServices.GalrozaWsDocumenti.Dm_Profile_SetDocumentCompletedEventArgs e)
+        {
+            if (!(e.UserState is Documento documento))
+                return;
+            if (e.Error != null)
+                OnSetGalrozaErroreGenerico(new GalrozaErroreGenericoEventArgs { messaggioErrore = e.Error.Message });
+            else
+                OnSetGalrozaDocumentoPdfFirmatoInviato(new GalrozaDocumentoPdfFirmatoInviatoServer { documento = documento, galrozaSecurityException = e.Result });
         }
 
         /// <summary>
