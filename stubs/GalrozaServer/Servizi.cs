@@ -19,7 +19,10 @@ namespace GalrozaServer
     /// Store: archivio.xml in the data folder (users, states, views with the state their search
     /// selects, document profiles whose attributes are their columns) and the profiles' files in
     /// files/. Changes are kept in memory while the server runs; the folder is only read.
-    /// Every public method answers the web method of the same name (see Server).
+    /// Every public method answers the web method of the same name (see Server). An unknown
+    /// session, and an unknown document or view where the method has no error value of its own,
+    /// is refused by throwing, which the client sees as a SoapException. orderBy is not modelled:
+    /// lists come in the data folder's order.
     /// </summary>
     public sealed class Servizi
     {
@@ -42,7 +45,7 @@ namespace GalrozaServer
 
         #region GALROZA_Login
 
-        public LoginModel Login_with_SoftwareType_For_Device(string userName, string password, string lang, string softwareType, string softwareId, string deviceId)
+        public LoginModel Login_with_SoftwareType_For_Device(string userName, string password, string language, string softwareType, string softwareId, string deviceId)
         {
             if (userName == null || !_utenti.TryGetValue(userName, out var attesa) || attesa != password)
                 return new LoginModel { GalrozaLogOnErrorType = GalrozaLogOnErrorType.WrongUsernameOrPassword };
