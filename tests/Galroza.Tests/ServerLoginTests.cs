@@ -47,7 +47,7 @@ namespace Galroza.Tests
         }
 
         [Fact]
-        public async Task IsActiveTask_ECollegamentoArxivarOK_VeriSoloConUnaSessioneAperta()
+        public async Task IsActiveTask_EControlloSincronoDelCollegamento_VeriSoloConUnaSessioneAperta()
         {
             using (var server = new ServerDiProva())
             {
