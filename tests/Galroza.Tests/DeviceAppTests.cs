@@ -37,7 +37,7 @@ namespace Galroza.Tests
 
                 // Online one tab lists the server's documents; with no server there it says so.
                 GalrozaConfigurazione.OfflineMode = "false";
-                GalrozaConfigurazione.ServerAddress = "127.0.0.1:" + PortaLibera();
+                GalrozaConfigurazione.ServerAddress = "127.0.0.1:" + ServerDiProva.PortaLibera();
                 using (var device = Avvia())
                 {
                     Mostra(device.Execute("wait"), "DocumentiOnlineScreen in TabBar  tabs: 0:Documenti* 1:Clienti 2:Impostazioni",
@@ -54,15 +54,6 @@ namespace Galroza.Tests
         {
             Assert.NotNull(BLDati.Cartella);
             return new Device(Path.Combine(Path.GetDirectoryName(typeof(DeviceAppTests).Assembly.Location), "JALVIREL.dll"));
-        }
-
-        private static int PortaLibera()
-        {
-            var ascolto = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            ascolto.Start();
-            int porta = ((System.Net.IPEndPoint)ascolto.LocalEndpoint).Port;
-            ascolto.Stop();
-            return porta;
         }
 
         /// <summary>The screen is up (no crash, the command did something) and shows every text.</summary>
