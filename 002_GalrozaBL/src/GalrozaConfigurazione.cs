@@ -116,7 +116,7 @@ namespace Galroza.BL
             UserPassword = parametriConfig.Where(p => p.NomeParametro == "UserPassword").Select(v => v.ValoreParametro).FirstOrDefault() ?? "123";
             // This goes through the setter, so the value is normalized and the service addresses
             // are set here too.
-            ServerAddress = parametriConfig.Where(p => p.NomeParametro == "GalrozaServerAddress").Select(v => v.ValoreParametro).FirstOrDefault() ?? "127.0.0.1:83";
+            ServerAddress = parametriConfig.Where(p => p.NomeParametro == "GalrozaServerAddress").Select(v => v.ValoreParametro).FirstOrDefault() ?? "192.168.16.159:83";
             ViewName = parametriConfig.Where(p => p.NomeParametro == "GalrozaViewName").Select(v => v.ValoreParametro).FirstOrDefault() ?? "Vista Firma grafometrica";
             ViewID = parametriConfig.Where(p => p.NomeParametro == "GalrozaViewId").Select(v => v.ValoreParametro).FirstOrDefault() ?? string.Empty;
             Stato = parametriConfig.Where(p => p.NomeParametro == "GalrozaStato").Select(v => v.ValoreParametro).FirstOrDefault() ?? "FIRMATO";

@@ -421,7 +421,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Configurazione
             GalrozaConfigurazione.ServerAddress =
                 parametriConfigurazione.Where(p => p.NomeParametro == "GalrozaServerAddress")
                     .Select(v => v.ValoreParametro)
-                    .FirstOrDefault() ?? "127.0.0.1:83";
+                    .FirstOrDefault() ?? "192.168.16.159:83";
             GalrozaConfigurazione.ViewName = parametriConfigurazione.Where(p => p.NomeParametro == "GalrozaViewName")
                 .Select(v => v.ValoreParametro)
                 .FirstOrDefault() ?? "Vista Firma grafometrica";
