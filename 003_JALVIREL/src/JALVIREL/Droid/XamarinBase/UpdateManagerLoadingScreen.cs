@@ -58,9 +58,10 @@ namespace JALVIREL.Droid.XamarinBase
         }
 
         /// <summary>
-        /// ErroreURL when the server address is missing or malformed, ErroreServer when nothing
-        /// answers at the login service within the configured timeout (minutes, 0 = one hour, as
-        /// for the server calls); any HTTP answer, even an error page, means the server is there.
+        /// ErroreURL when the server address is missing or malformed or its host name can't be
+        /// resolved, ErroreServer when nothing answers at the login service within the configured
+        /// timeout (minutes, 0 = one hour, as for the server calls); any HTTP answer, even an error
+        /// page, means the server is there.
         /// </summary>
         protected Task<Constants.EsitoNetwork> ControllaEsitoNetwork()
         {
@@ -83,7 +84,7 @@ namespace JALVIREL.Droid.XamarinBase
                 catch (WebException ex)
                 {
                     LoggerManager.Error(ex);
-                    return Constants.EsitoNetwork.ErroreServer;
+                    return ex.Status == WebExceptionStatus.NameResolutionFailure ? Constants.EsitoNetwork.ErroreURL : Constants.EsitoNetwork.ErroreServer;
                 }
                 return Constants.EsitoNetwork.Ok;
             });

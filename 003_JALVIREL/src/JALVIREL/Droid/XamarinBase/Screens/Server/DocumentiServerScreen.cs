@@ -593,8 +593,8 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Server
             // Reloaded from local storage on every resume, so downloads and deletions made on
             // other screens show up here.
             documenti = DocumentiServerManager.GetDocumenti().ToList();
-            Filtra(this.filtro.Text, true);
             ultimoAggiornamento = GalrozaConfigurazione.UltimoAggiornamentoServer;
+            Filtra(this.filtro.Text, true);
         }
         protected override void OnPause()
         {
