@@ -49,7 +49,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Clienti
 		private string OttieniPercorsoCompletoFileCorrente()
 		{
 			// Assumes docCorrente was set by a row tap; before any tap it is null.
-			return Path.Combine(GalrozaLocalDataPdf, docCorrente.NomeFile);
+			return Path.Combine(GalrozaLocalDataPdf, docCorrente.NomeFileUnivocoLocale);
 		}
 
 		protected override void OnCreate(Bundle bundle)

@@ -424,7 +424,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
         /// Item ids must match the ones given in OnCreateOptionsMenu: 1 to 3 set the grouping and 4
         /// refreshes the list.
         /// </summary>
-        public virtual bool OnMenuItemSelected(int featureId, IMenuItem item)
+        public override bool OnMenuItemSelected(int featureId, IMenuItem item)
         {
             try
             {
