@@ -1,0 +1,74 @@
+using System;
+using System.IO;
+using System.Text;
+using Galroza.BL;
+using Galroza.BL.Managers;
+using Xunit;
+
+namespace Galroza.Tests
+{
+    /// <summary>The online Documenti tab on the device against the server stand-in.</summary>
+    [Collection("BL")]
+    public class DeviceOnlineTests : IDisposable
+    {
+        public DeviceOnlineTests()
+        {
+            Assert.NotNull(BLDati.Cartella);
+        }
+
+        /// <summary>The configuration screen saved the online mode: the settings ServerDiProva put back are saved again.</summary>
+        public void Dispose() => ParametriConfigurazioneManager.SalvaConfigurazione();
+
+        [Fact]
+        public void DocumentiOnline_FiltraRaggruppaEUnDocumentoFirmatoVaSulServerFirmatoEEsceDallElenco()
+        {
+            using (var server = new ServerDiProva())
+            using (var device = DeviceDiProvaOnline.AvviaOnline(server))
+            {
+                device.Esegui("wait Trovati 2 documenti sul server", "DocumentiOnlineScreen in TabBar  tabs: 0:Documenti* 1:Clienti 2:Impostazioni");
+                device.Esegui("dialog OK");
+                Assert.DoesNotContain("Contratto", device.Esegui("type filtroEditText ordine", "filtrati: 1", "\"Ordine\""));
+                device.Esegui("type filtroEditText", "\"Contratto\"", "\"Ordine\"");
+                device.Esegui("menu Destinatario", "[0]  #textViewHeader \"Destinatario: Bianchi\"", "[2]  #textViewHeader \"Destinatario: Rossi\"",
+                    "[3]  #fileNameTxtItemListBase \"N-201\"");
+                device.Esegui("row 3");
+                device.Esegui("wait == another app", "intent android.intent.action.VIEW type=application/pdf data=file://" + Constants.GalrozaPercorsoPdf);
+                device.Esegui("sign");
+
+                Assert.DoesNotContain("\"N-201\"", device.Esegui("wait", "\"N-202\""));
+                Assert.Empty(Directory.GetFiles(Constants.GalrozaPercorsoPdf, "*_doc201.pdf"));
+                device.Esegui("refresh");
+                Assert.DoesNotContain("\"N-201\"", device.Esegui("wait Trovati 1 documenti sul server"));
+                byte[] caricato = GalrozaManager.GalrozaProxyWebServiceProvider.ClientDocumenti.Dm_Profile_GetDocument(GalrozaConfigurazione.SessionID, 201).File;
+                Assert.Contains("signed on the device", Encoding.ASCII.GetString(caricato));
+            }
+        }
+
+        [Fact]
+        public void DocumentiOnline_UnCaricamentoRifiutatoOUnServerCheNonRispondeLascianoIlDocumentoInElenco()
+        {
+            using (var server = new ServerDiProva())
+            using (var device = DeviceDiProvaOnline.AvviaOnline(server))
+            {
+                device.Esegui("wait Trovati 2 documenti sul server");
+                device.Esegui("dialog OK");
+
+                // The server takes the file but refuses the state to set.
+                GalrozaConfigurazione.Stato = "SOSPESO";
+                device.Esegui("row 1");
+                device.Esegui("wait == another app");
+                device.Esegui("sign");
+                device.Esegui("wait Non è stato possibile aggiornare il profilo 201", "-- dialog: Errore");
+                device.Esegui("dialog OK", "\"N-201\"");
+
+                GalrozaConfigurazione.Stato = "FIRMATO";
+                device.Esegui("row 3");
+                device.Esegui("wait == another app");
+                // The server stops answering at the configured address.
+                GalrozaConfigurazione.ServerAddress = "127.0.0.1:" + ServerDiProva.PortaLibera();
+                device.Esegui("sign");
+                device.Esegui("wait Il server non risponde all'indirizzo configurato.", "-- dialog: Collegamento al server", "\"N-201\"", "\"N-202\"");
+            }
+        }
+    }
+}
