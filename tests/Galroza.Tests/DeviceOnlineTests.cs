@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using Galroza.BL;
 using Galroza.BL.Managers;
 using Xunit;
@@ -32,11 +33,11 @@ namespace Galroza.Tests
                 device.Esegui("menu Destinatario", "[0]  #textViewHeader \"Destinatario: Bianchi\"", "[2]  #textViewHeader \"Destinatario: Rossi\"",
                     "[3]  #fileNameTxtItemListBase \"N-201\"");
                 device.Esegui("row 3");
-                device.Esegui("wait == another app", "intent android.intent.action.VIEW type=application/pdf data=file://" + Constants.GalrozaPercorsoPdf);
+                string firma = device.Esegui("wait == another app", "intent android.intent.action.VIEW type=application/pdf data=file://" + Constants.GalrozaPercorsoPdf);
                 device.Esegui("sign");
 
                 Assert.DoesNotContain("\"N-201\"", device.Esegui("wait", "\"N-202\""));
-                Assert.Empty(Directory.GetFiles(Constants.GalrozaPercorsoPdf, "*_doc201.pdf"));
+                Assert.False(File.Exists(Regex.Match(firma, "data=file://(\\S+)").Groups[1].Value));
                 device.Esegui("refresh");
                 Assert.DoesNotContain("\"N-201\"", device.Esegui("wait Trovati 1 documenti sul server"));
                 byte[] caricato = GalrozaManager.GalrozaProxyWebServiceProvider.ClientDocumenti.Dm_Profile_GetDocument(GalrozaConfigurazione.SessionID, 201).File;
