@@ -11,8 +11,8 @@ using Xunit;
 namespace Galroza.Tests
 {
     /// <summary>
-    /// The app on the device stand-in in this process, with the server stand-in (ServerDiProva) on a
-    /// free loopback port and no stored settings, so the configuration screen starts from its
+    /// The app on the device stand-in in this process, offline, with the server stand-in (ServerDiProva)
+    /// on a free loopback port and no stored settings, so the configuration screen starts from its
     /// defaults. The stored settings and the ones the screens change are put back on Dispose.
     /// </summary>
     internal sealed class DeviceDiProva : IDisposable
@@ -21,7 +21,7 @@ namespace Galroza.Tests
         private readonly int _timeout, _reloadTimeout;
         private readonly Device _device;
 
-        public DeviceDiProva(bool offline = true)
+        public DeviceDiProva()
         {
             Assert.NotNull(BLDati.Cartella);
             _parametri = ParametriConfigurazioneManager.OttieniParametriConfigurazione().ToList();
@@ -29,7 +29,7 @@ namespace Galroza.Tests
             _reloadTimeout = GalrozaConfigurazione.ReloadTimeOut;
             Server = new ServerDiProva();
             DataManager.DeleteParametriConfigurazione();
-            GalrozaConfigurazione.OfflineMode = offline ? "true" : "false";
+            GalrozaConfigurazione.OfflineMode = "true";
             _device = new Device(Path.Combine(Path.GetDirectoryName(typeof(DeviceDiProva).Assembly.Location), "JALVIREL.dll"));
         }
 
