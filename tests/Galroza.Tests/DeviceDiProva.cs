@@ -38,10 +38,7 @@ namespace Galroza.Tests
         /// <summary>Runs a device command; the app must not have stopped, the command must have done something, the screen show every text.</summary>
         public string Esegui(string comando, params string[] testi)
         {
-            string schermo = _device.Execute(comando);
-            foreach (string testo in testi.DefaultIfEmpty(""))
-                Assert.True(!schermo.StartsWith("! ") && !schermo.StartsWith("***") && schermo.Contains(testo), comando + " -> expected: " + testo + "\n" + schermo);
-            return schermo;
+            return _device.Esegui(comando, testi);
         }
 
         /// <summary>

@@ -91,15 +91,19 @@ namespace JALVIREL.Droid.XamarinBase
         }
 
         /// <summary>
-        /// True when the server can be used: the network is checked, then an open session is kept
-        /// if the server still holds it, else a new login is made and its session kept. Otherwise
-        /// the progress dialog is closed, the reason shown in a dialog, and false returned.
+        /// True when the server can be used: the view id found by the connection test is there, the
+        /// network is checked, then an open session is kept if the server still holds it, else a new
+        /// login is made and its session kept. Otherwise the progress dialog is closed, the reason
+        /// shown in a dialog, and false returned.
         /// </summary>
         protected async Task<bool> CheckIfSystemLoggedIn()
         {
             string errore;
-            switch (await ControllaEsitoNetwork())
+            switch (GalrozaConfigurazione.ConfigurazioneViewLoaded() ? await ControllaEsitoNetwork() : (Constants.EsitoNetwork?)null)
             {
+                case null:
+                    errore = "Vista non ancora verificata: eseguire il test di collegamento in Configurazione.";
+                    break;
                 case Constants.EsitoNetwork.ErroreURL:
                     errore = "L'indirizzo del server non è configurato correttamente.";
                     break;
