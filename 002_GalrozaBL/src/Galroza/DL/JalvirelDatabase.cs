@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Linq.Expressions;
 using Galroza.BL;
 using Galroza.BL.Contracts;
 using SQLite;
@@ -63,23 +64,17 @@ namespace Galroza.DL
 
         public static int SaveItem(Documento item)
         {
-            Documento esistente = Db.Table<Documento>().FirstOrDefault(d => d.DocSystemID == item.DocSystemID);
-            item.ID = esistente != null ? esistente.ID : 0;
-            return Salva(item);
+            return SalvaUnico(item, d => d.DocSystemID == item.DocSystemID);
         }
 
         public static int SaveItemDs(DocumentoServer item)
         {
-            DocumentoServer esistente = Db.Table<DocumentoServer>().FirstOrDefault(d => d.DocSystemID == item.DocSystemID);
-            item.ID = esistente != null ? esistente.ID : 0;
-            return Salva(item);
+            return SalvaUnico(item, d => d.DocSystemID == item.DocSystemID);
         }
 
         public static int SaveItemCl(Cliente item)
         {
-            Cliente esistente = Db.Table<Cliente>().FirstOrDefault(c => c.Codice == item.Codice);
-            item.ID = esistente != null ? esistente.ID : 0;
-            return Salva(item);
+            return SalvaUnico(item, c => c.Codice == item.Codice);
         }
 
         public static int DeleteItem<T>(int id) where T : IBusinessEntity, new()
@@ -139,6 +134,17 @@ namespace Galroza.DL
         private static int Salva<T>(T item) where T : IBusinessEntity
         {
             return item.ID != 0 ? Db.InsertOrReplace(item) : Db.Insert(item);
+        }
+
+        /// <summary>
+        /// Saves the item over the stored row that stessoElemento finds (same business key), or as a
+        /// new row when there is none.
+        /// </summary>
+        private static int SalvaUnico<T>(T item, Expression<Func<T, bool>> stessoElemento) where T : IBusinessEntity, new()
+        {
+            T esistente = Db.Table<T>().FirstOrDefault(stessoElemento);
+            item.ID = esistente != null ? esistente.ID : 0;
+            return Salva(item);
         }
 
         private static TR InBlocco<TR>(bool sincronizzato, Func<TR> azione)
