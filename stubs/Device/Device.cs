@@ -97,7 +97,10 @@ namespace AndroidDevice
         /// <summary>The activity whose views are on screen: the current tab's activity inside a TabActivity.</summary>
         Activity Current => runtime.Top is TabActivity tabs ? tabs.CurrentChild ?? tabs : runtime.Top as Activity;
 
-        Dialog TopDialog => runtime.Dialogs.LastOrDefault(d => d.Owner != null && (d.Owner == runtime.Top || d.Owner.Host == runtime.Top));
+        /// <summary>The dialogs of the activity on top (or of its tabs), the last one on top.</summary>
+        System.Collections.Generic.IEnumerable<Dialog> ShownDialogs => runtime.Dialogs.Where(d => d.Owner != null && (d.Owner == runtime.Top || d.Owner.Host == runtime.Top));
+
+        Dialog TopDialog => ShownDialogs.LastOrDefault();
 
         string Run(string verb, string arg)
         {
@@ -256,7 +259,7 @@ namespace AndroidDevice
             s.AppendLine();
             var res = Res(screen);
             RenderView(s, screen.Content, "", res);
-            foreach (var dialog in runtime.Dialogs.Where(d => d.Owner != null && (d.Owner == top || d.Owner.Host == top)))
+            foreach (var dialog in ShownDialogs)
             {
                 var alert = dialog as AlertDialog;
                 s.Append(dialog is ProgressDialog ? "-- progress: " : "-- dialog: ").AppendLine(dialog.Title);

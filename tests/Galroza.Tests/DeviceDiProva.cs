@@ -47,13 +47,7 @@ namespace Galroza.Tests
         /// </summary>
         public void Configura()
         {
-            Esegui("tab Impostazioni");
-            Esegui("tap configurazioneButton");
-            Esegui("type indirizzoText 127.0.0.1:" + Server.Porta);
-            Esegui("tap btnSalvaSettings");
-            Esegui("wait completato correttamente");
-            Esegui("dialog OK");
-            Esegui("back", "SettingsScreen in TabBar");
+            _device.Configura(Server.Porta, true);
         }
 
         public void Dispose()

@@ -33,22 +33,30 @@ namespace Galroza.Tests
         {
             using (var device = Avvia())
             {
-                device.Esegui("tab Impostazioni");
-                if (device.Esegui("tap configurazioneButton").Contains("#offlineCheckBox [x]"))
-                    device.Esegui("tap offlineCheckBox");
-                device.Esegui("type indirizzoText 127.0.0.1:" + server.Porta);
-                device.Esegui("type utenteText admin");
-                device.Esegui("type passwordText 123");
-                device.Esegui("type vistaText Vista Firma grafometrica");
-                device.Esegui("type statoText FIRMATO");
-                device.Esegui("tap btnSalvaSettings");
-                device.Esegui("wait Test collegamento Arxivar completato correttamente.");
-                device.Esegui("dialog OK");
-                device.Esegui("back", "SettingsScreen");
+                device.Configura(server.Porta, false, "utenteText admin", "passwordText 123", "vistaText Vista Firma grafometrica", "statoText FIRMATO");
                 device.Esegui("quit");
             }
             DocumentiOnlineScreen.UltimoAggiornamento = null;
             return Avvia();
+        }
+
+        /// <summary>
+        /// As a user does: on the configuration screen sets the offline box, types the server's
+        /// address and the other fields given, saves and tests the connection (which finds the
+        /// view's id), and goes back to the tabs (which saves the id).
+        /// </summary>
+        public static void Configura(this Device device, int porta, bool offline, params string[] campi)
+        {
+            device.Esegui("tab Impostazioni");
+            if (device.Esegui("tap configurazioneButton").Contains("#offlineCheckBox [x]") != offline)
+                device.Esegui("tap offlineCheckBox");
+            device.Esegui("type indirizzoText 127.0.0.1:" + porta);
+            foreach (string campo in campi)
+                device.Esegui("type " + campo);
+            device.Esegui("tap btnSalvaSettings");
+            device.Esegui("wait Test collegamento Arxivar completato correttamente.");
+            device.Esegui("dialog OK");
+            device.Esegui("back", "SettingsScreen in TabBar");
         }
 
         /// <summary>Runs the command: the screen after it is up (no crash, the command did something) and shows every text.</summary>
