@@ -1,5 +1,5 @@
-// Stand-in: a small working replacement of the outside Abletech.Utility.Hash Md5 class, with only
-// the member the app calls.
+// Stand-in: a small working replacement of the outside MD5 helper class that the screens call by its
+// full name, with only the member the app calls.
 using System;
 using System.Security.Cryptography;
 

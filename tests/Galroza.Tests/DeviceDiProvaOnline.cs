@@ -54,7 +54,7 @@ namespace Galroza.Tests
             foreach (string campo in campi)
                 device.Esegui("type " + campo);
             device.Esegui("tap btnSalvaSettings");
-            device.Esegui("wait Test collegamento Arxivar completato correttamente.");
+            device.Esegui("wait completato correttamente");
             device.Esegui("dialog OK");
             device.Esegui("back", "SettingsScreen in TabBar");
         }

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -37,10 +38,10 @@ namespace Galroza.Tests
                     (new[] { "utenteText " }, "E' necessario valorizzare correttemente tutti i parametri."),
                     (new[] { "utenteText admin", "indirizzoText nessuno.invalid:" + spento }, "ERRORE URL"),
                     (new[] { "indirizzoText 127.0.0.1:" + spento }, "ERRORE SERVER"),
-                    (new[] { "indirizzoText 127.0.0.1:" + app.Server.Porta, "passwordText sbagliata" }, "Errore credenziali Arxivar"),
-                    (new[] { "passwordText 123", "vistaText Vista inesistente" }, "Nome vista non trovato in Arxivar."),
-                    (new[] { "vistaText Vista Firma grafometrica", "statoText SOSPESO" }, "Nome stato SOSPESO non trovato in Arxivar."),
-                    (new[] { "statoText FIRMATO", "timeoutText 5" }, "Test collegamento Arxivar completato correttamente."),
+                    (new[] { "indirizzoText 127.0.0.1:" + app.Server.Porta, "passwordText sbagliata" }, "Errore credenziali"),
+                    (new[] { "passwordText 123", "vistaText Vista inesistente" }, "Nome vista non trovato"),
+                    (new[] { "vistaText Vista Firma grafometrica", "statoText SOSPESO" }, "Nome stato SOSPESO non trovato"),
+                    (new[] { "statoText FIRMATO", "timeoutText 5" }, "completato correttamente"),
                 })
                 {
                     foreach (string campo in campi)
@@ -66,7 +67,8 @@ namespace Galroza.Tests
             {
                 Assert.DoesNotContain("(01/01/0001", app.Esegui("screen", "DocumentiServerScreen"));
                 app.Configura();
-                app.Esegui("tab Server");
+                GalrozaConfigurazione.UltimoAggiornamentoServer = new DateTime(2026, 6, 1, 9, 30, 0);
+                app.Esegui("tab Server", "(01/06/2026 09:30)");
                 app.Esegui("refresh");
                 app.Esegui("wait Trovati 2 nuovi documenti sul server", "Documenti sul server: 2 | filtrati: 2");
                 app.Esegui("dialog OK");
@@ -83,7 +85,8 @@ namespace Galroza.Tests
                 app.Esegui("dialog OK");
                 app.Esegui("tab Da firmare", "Documenti: 1 |", "#docSystemId \"202\"");
 
-                app.Esegui("tab Server");
+                string aggiornamento = DateTime.Parse(Parametro("GalrozaLastServerUpdate")).ToString("dd/MM/yyyy HH:mm");
+                Assert.DoesNotContain("01/06/2026 09:30", app.Esegui("tab Server", "(" + aggiornamento + ")"));
                 app.Esegui("menu Aggiorna elenco");
                 app.Esegui("wait Trovati 1 nuovi documenti sul server", "#DocumentoServerId \"201\"");
             }

@@ -180,7 +180,8 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Server
             {
                 // The timestamp is set before the download, so it records the attempt rather than
                 // a successful fetch.
-                ultimoAggiornamento = DateTime.Now;
+                ultimoAggiornamento = GalrozaConfigurazione.UltimoAggiornamentoServer = DateTime.Now;
+                ParametriConfigurazioneManager.SalvaConfigurazione();
                 ProgressMessaggio = "Rete OK\r\nCollegamento Arxivar OK\r\n> Scarico elenco nuovi documenti ...";
                 RunOnUiThread(() =>
                 {
