@@ -134,9 +134,16 @@ namespace Galroza.BL.Managers
         /// </summary>
         static GalrozaManager() // prima viene inivazializzatoi (costruttore statico) poi - tipo di classe) dal runt
         {
-            if (GalrozaProxyWebServiceProvider.SessionID != null && GalrozaProxyWebServiceProvider.SessionID != string.Empty) // devono essere valorizzati prima i diversi webservice provider
+            try
             {
-                var result = GalrozaProxyWebServiceProvider.ClientLogin.IsActive(GalrozaProxyWebServiceProvider.SessionID);
+                if (GalrozaProxyWebServiceProvider.SessionID != null && GalrozaProxyWebServiceProvider.SessionID != string.Empty) // devono essere valorizzati prima i diversi webservice provider
+                {
+                    var result = GalrozaProxyWebServiceProvider.ClientLogin.IsActive(GalrozaProxyWebServiceProvider.SessionID);
+                }
+            }
+            catch (Exception ex)
+            {
+                LoggerManager.Error(ex);
             }
         }
 
@@ -233,7 +240,8 @@ namespace Galroza.BL.Managers
                     // Order matters: the PDF is written before the local record is saved and the
                     // server-list entry removed, so a record never points at a file that was never
                     // written.
-                    SalvaDocumentoPdf(docClient.NomeFileUnivocoLocale, file.File);
+                    if (!SalvaDocumentoPdf(docClient.NomeFileUnivocoLocale, file.File))
+                        return false;
                     DocumentiManager.UpdateDocumento(docClient);
                     DocumentiServerManager.DeleteDocumento(docServer);
                     // Tells the rest of the app there are new local documents to show.
@@ -295,7 +303,8 @@ namespace Galroza.BL.Managers
                     docServer.NomeFileUnivocoLocale = $"{Guid.NewGuid()}_{file.FileName}".ToString(); // sarà riutilizzato per i documenti scaricati e salvati
                     docServer.HashFile = file.Hash_MD5;
 
-                    SalvaDocumentoPdf(docServer.NomeFileUnivocoLocale, file.File);
+                    if (!SalvaDocumentoPdf(docServer.NomeFileUnivocoLocale, file.File))
+                        throw new Exception($"Si è verificato un problema nel salvataggio del documento '{docServer.NomeFile}'");
                     return true;
                     
                 }
