@@ -9,9 +9,8 @@ namespace Galroza.BL.Managers
     {
         #region Fields
         /// <summary>
-        /// This snapshot is taken once at type initialization and never refreshed. After
-        /// SalvaConfigurazione, GetUserName still returns the name stored when the class was first
-        /// used.
+        /// This snapshot is taken at type initialization and refreshed after each
+        /// SalvaConfigurazione.
         /// </summary>
         private static IList<ParametroConfigurazione> parametriConfigurazione;
         #endregion
@@ -49,6 +48,7 @@ namespace Galroza.BL.Managers
             // so leftover duplicates could shadow the new values.
             DataManager.DeleteParametriConfigurazione();
             DataManager.SaveParametriConfigurazione(parametri);
+            parametriConfigurazione = ParametriConfigurazioneManager.OttieniParametriConfigurazione();
         }
 
         public static IList<ParametroConfigurazione> OttieniParametriConfigurazione()
