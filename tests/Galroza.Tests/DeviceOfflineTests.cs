@@ -112,12 +112,13 @@ namespace Galroza.Tests
                 app.Esegui("row 1", "== another app: intent android.intent.action.VIEW type=application/pdf", "doc201.pdf");
                 app.Esegui("sign", "Documenti: 2 | da firmare: 1 | firmati: 1", "#imgFirmato");
 
-                // A signed document the server doesn't hold: its upload is refused and it stays.
+                // A signed document the server doesn't hold, on 202's day at another hour: its upload is refused and it stays.
                 File.WriteAllText(Path.Combine(Constants.GalrozaPercorsoPdf, "doc999.pdf"), "%PDF");
                 DocumentiManager.UpdateDocumento(new Documento { DocSystemID = 999, NomeFile = "doc999.pdf", NomeFileUnivocoLocale = "doc999.pdf",
-                    Firmato = true, Destinatario = "", Mittente = "", Numero = "", Oggetto = "" });
+                    Firmato = true, Destinatario = "", Mittente = "", Numero = "", Oggetto = "", Data = new DateTime(2024, 5, 7, 15, 0, 0) });
                 app.Esegui("menu Invia doc firmati");
                 app.Esegui("wait 1 dei 2 documenti firmati non sono stati correttamente inviati", "Documenti: 2 | da firmare: 1 | firmati: 1", "#docSystemId \"999\"");
+                Assert.Single(Regex.Matches(app.Esegui("dialog OK", "[1]  #numeroDocumento"), "Data documento: 07/05/2024"));
 
                 Assert.Null(DocumentiManager.GetDocumento(201));
                 string sessione = await app.Server.Login();

@@ -57,10 +57,9 @@ namespace Galroza.Adapters
 				case Constants.TipoRaggruppamento.ScadenzaDocumento:
 
 					// Dates are compared as dd/MM/yyyy strings below, so documents on the same day
-					// but at different times land under one header. Distinct runs on full DateTime
-					// values, though, which can repeat a header; for example, two 10/03 documents
-					// at different times give two identical groups.
-					var dataDocum = documenti.Select(i => i.Data).Distinct().OrderBy(s => s.Date).ToList();
+					// but at different times land under one header. Distinct runs on the date part
+					// only, so each day gets a single header.
+					var dataDocum = documenti.Select(i => i.Data.Date).Distinct().OrderBy(s => s.Date).ToList();
 					var dateDocumStr = new List<string>();
 
 					foreach (var dataDoc in dataDocum)
@@ -124,9 +123,8 @@ namespace Galroza.Adapters
 
 		public override Documento this[int position]
 		{
-			// Indexes documenti, not rows, so the position does not line up with what GetView
-			// shows when headers are present.
-			get { return documenti[position]; }
+			// Indexes rows, like GetView; a header position yields null.
+			get { return rows[position] as Documento; }
 		}
 
 		public override long GetItemId(int position)
