@@ -38,10 +38,9 @@ namespace Galroza.Adapters
             {
                 case Constants.TipoRaggruppamento.RaggruppaPerData:
                     {
-                        // Distinct works on the full DateTime, so two documents on the same day
-                        // with different times give the same formatted header twice, and that
-                        // day's documents then appear under both headers.
-                        var datesList = Documenti.Select(i => i.Data).Distinct().OrderBy(s => s.Date).ToList();
+                        // Distinct works on the calendar day, so each day gets a single header
+                        // whatever the times of its documents.
+                        var datesList = Documenti.Select(i => i.Data.Date).Distinct().OrderBy(s => s.Date).ToList();
                         var headers = new List<string>();
                         foreach (var d in datesList)
                         {
@@ -91,12 +90,12 @@ namespace Galroza.Adapters
         }
 
         /// <summary>
-        /// Indexes Documenti, not the row list, so with headers present this returns a different
-        /// document from the one displayed at that row.
+        /// Indexes the row list, so it returns the document displayed at that row, or null for a
+        /// header row.
         /// </summary>
         public override DocumentoServer this[int position]
         {
-            get { return Documenti[position]; }
+            get { return _rows[position] as DocumentoServer; }
         }
 
         public override long GetItemId(int position)
@@ -123,13 +122,14 @@ namespace Galroza.Adapters
         }
 
         /// <summary>
-        /// The index points into Documenti and _rows is not touched, so the list keeps showing the
-        /// removed document; an out-of-range index throws before the null check.
+        /// The index points into Documenti and the document is also taken out of _rows; an
+        /// out-of-range index throws before the null check.
         /// </summary>
         public void Remove(int index)
         {
             if (Documenti[index] != null)
             {
+                _rows.Remove(Documenti[index]);
                 Documenti.RemoveAt(index);
                 _context.RunOnUiThread(() => NotifyDataSetChanged());
             }
