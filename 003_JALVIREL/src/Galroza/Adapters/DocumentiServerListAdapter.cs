@@ -42,7 +42,7 @@ namespace Galroza.Adapters
 
 					// Within a date group rows are sorted by recipient, then number; the recipient
 					// and sender groups sort by date, then number.
-					var datiData = documenti.Select(i => i.Data).Distinct().OrderBy(s => s.Date).ToList();
+					var datiData = documenti.Select(i => i.Data.Date).Distinct().OrderBy(s => s.Date).ToList();
 
 					var docsGroupedByDate = new List<String>();
 					foreach (var d in datiData)
@@ -55,9 +55,8 @@ namespace Galroza.Adapters
 						var counter = 0;
 						string lastHeader = string.Empty;
 						// Dates are compared as "dd/MM/yyyy" strings, so documents on the same day
-						// with different times share one group even though the distinct dates were
-						// taken with time included; one day can then yield several identical
-						// groups and list its documents more than once.
+						// with different times share one group; the distinct dates are taken
+						// without time, so each day yields exactly one group.
 						foreach (DocumentoServer d in documenti
 												  .Where(d => d.Data.ToString("dd/MM/yyyy") == item)
 												  .OrderBy(d => d.Destinatario)
