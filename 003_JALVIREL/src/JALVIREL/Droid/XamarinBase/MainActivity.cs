@@ -18,7 +18,11 @@ using static Android.OS.StrictMode;
 
 namespace JALVIREL.Droid.XamarinBase
 {
+#if DEBUG
     [Application(Debuggable = true)]
+#else
+    [Application(Debuggable = false)]
+#endif
     [Activity(Label = "@string/app_name", MainLauncher = true)]
     public class MainActivity : Android.App.Application
     {
