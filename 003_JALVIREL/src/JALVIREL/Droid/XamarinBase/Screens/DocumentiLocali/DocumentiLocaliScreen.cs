@@ -347,8 +347,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiLocali
 
 
                         // Login is checked again after the progress dialog opens; if it fails
-                        // here, the finally block still reports success, because no error has been
-                        // counted.
+                        // here, every signed document is counted as not sent.
                         loggedIn = await CheckIfSystemLoggedIn();
                         
 
@@ -383,6 +382,10 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiLocali
                             // The session is ended only after a full pass through the loop; an
                             // exception skips this call.
                             GalrozaManager.Logout(false);
+                        }
+                        else
+                        {
+                            numDocErrore = _numDocsFirmati;
                         }
                     }
                     catch (Exception ex)
