@@ -86,7 +86,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Home
                       ad2.SetPositiveButton("Invia", (s, e) =>
                       {
                           string mailBody = string.Format("In allegato file di log dell'applicazione {0}", "MOBILEOFFICE SIGN");
-                          mailBody += string.Format("{2}Utente : {0}{2}Id device: {1}", GalrozaConfigurazione.UserName, GalrozaConfigurazione.Md5DeviceId, Environment.NewLine);
+                          mailBody += string.Format("{2}Utente : {0}{2}Id device: {1}", GalrozaConfigurazione.UserName, GalrozaConfigurazione.Md5DeviceId, System.Environment.NewLine);
 
                           SendByMail(LoggerManager.LogFilePath, new string[] { "supporto@assistenza.example" }, string.Format("LOG {0}", "MOBILEOFFICE SIGN"), mailBody);
                       });
