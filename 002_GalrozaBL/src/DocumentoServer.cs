@@ -36,7 +36,7 @@ namespace Galroza.BL
             // and the date is in dd/MM/yyyy form. Destinatario, Mittente, Numero and Oggetto must
             // be non-null.
             return string.Format("${0}${1}${2}${3}${4}${5}$",
-            this.DocSystemID != 0 ?this.DocSystemID.ToString().ToUpper(): "ND",
+            this.DocSystemID != 0 ?this.DocSystemID.ToString(): "ND",
             this.Data != DateTime.MinValue ? this.Data.ToString("dd/MM/yyyy"): "ND",
             this.Destinatario.ToUpper(),
             this.Mittente.ToUpper(),

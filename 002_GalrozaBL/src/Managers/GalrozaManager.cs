@@ -138,7 +138,7 @@ namespace Galroza.BL.Managers
             {
                 if (GalrozaProxyWebServiceProvider.SessionID != null && GalrozaProxyWebServiceProvider.SessionID != string.Empty) // devono essere valorizzati prima i diversi webservice provider
                 {
-                    var result = GalrozaProxyWebServiceProvider.ClientLogin.IsActive(GalrozaProxyWebServiceProvider.SessionID);
+                    GalrozaProxyWebServiceProvider.ClientLogin.IsActive(GalrozaProxyWebServiceProvider.SessionID);
                 }
             }
             catch (Exception ex)
@@ -232,7 +232,7 @@ namespace Galroza.BL.Managers
                     HashFile = file.Hash_MD5,
                     Destinatario = docServer.Destinatario,
                     Mittente = docServer.Mittente,
-                    NomeFileUnivocoLocale = $"{Guid.NewGuid()}_{file.FileName}".ToString()
+                    NomeFileUnivocoLocale = $"{Guid.NewGuid()}_{file.FileName}"
                 };
 
                 if (file != null)
@@ -300,7 +300,7 @@ namespace Galroza.BL.Managers
                 if (file != null)
                 {
                     docServer.NomeFile = file.FileName;
-                    docServer.NomeFileUnivocoLocale = $"{Guid.NewGuid()}_{file.FileName}".ToString(); // sarà riutilizzato per i documenti scaricati e salvati
+                    docServer.NomeFileUnivocoLocale = $"{Guid.NewGuid()}_{file.FileName}"; // sarà riutilizzato per i documenti scaricati e salvati
                     docServer.HashFile = file.Hash_MD5;
 
                     if (!SalvaDocumentoPdf(docServer.NomeFileUnivocoLocale, file.File))
@@ -403,11 +403,11 @@ namespace Galroza.BL.Managers
                 throw;
             }
 
-            var risultatoGetData = await tcsDm_Profile_SetDocument.Task;
-            var ex = risultatoGetData.Result;
+            var risultatoSetDocument = await tcsDm_Profile_SetDocument.Task;
+            var securityException = risultatoSetDocument.Result;
             // Only a Nothing security result counts as accepted; any other value leaves everything
             // local in place.
-            if (ex == GalrozaWebServices.GalrozaWsLogin.Security_Exception.Nothing)
+            if (securityException == GalrozaWebServices.GalrozaWsLogin.Security_Exception.Nothing)
             {
                 GalrozaWebServices.GalrozaWsDati.Dm_Profile_ForUpdate profiloAggiornato = await OttieniProfiloPerAggiornamentoTask(doc.DocSystemID);
                 var aggiornamentoOk = await AggiornaStatoProfiloSulServerTask(profiloAggiornato);
@@ -471,8 +471,8 @@ namespace Galroza.BL.Managers
 
             try
             {
-                var risultatoGetData = await tcsDm_Profile_SetDocument.Task;
-                var securityException = risultatoGetData.Result;
+                var risultatoSetDocument = await tcsDm_Profile_SetDocument.Task;
+                var securityException = risultatoSetDocument.Result;
                 if (securityException == GalrozaWebServices.GalrozaWsLogin.Security_Exception.Nothing)
                 {
                     GalrozaWebServices.GalrozaWsDati.Dm_Profile_ForUpdate profiloAggiornato = await OttieniProfiloPerAggiornamentoTask(doc.DocSystemID);
@@ -618,13 +618,10 @@ namespace Galroza.BL.Managers
             var dataSetDocumenti = JALVIREL.Utilities.GalrozaHelper.From_String_To_Dataset(risultatoGetData.Result);
 
             var documentiServer = PreparListaDocumenti(dataSetDocumenti);
-            var documentiLocali = DocumentiManager.GetDocumenti().ToList();
-            var idDocumentiLocali = documentiLocali.Select(id => id.DocSystemID).ToList();
+            var idDocumentiLocali = DocumentiManager.GetDocumenti().Select(d => d.DocSystemID).ToList();
             // A document already downloaded locally is left out, so the same document is not
             // offered twice.
-            var nuoviDocumentiServer = documentiServer.Where(id => !idDocumentiLocali.Contains(id.DocSystemID)).ToList();
-
-            return nuoviDocumentiServer;
+            return documentiServer.Where(d => !idDocumentiLocali.Contains(d.DocSystemID)).ToList();
         }
 
         /// <summary>
