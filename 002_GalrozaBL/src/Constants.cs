@@ -23,7 +23,6 @@ namespace Galroza
             Nessuno,
             RaggruppaPerData = Nessuno,
             DataDocumento = Nessuno,
-            ScadenzaDocumento = Nessuno,
             Data = Nessuno,
             PerDestinatario,
             RaggruppaPerDestinatario = PerDestinatario,

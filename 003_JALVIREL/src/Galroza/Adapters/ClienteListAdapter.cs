@@ -86,8 +86,6 @@ namespace Galroza.Adapters
 
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
-            var view = clienti[position];
-
             var resView = (convertView ?? context.LayoutInflater.Inflate(Resource.Layout.list_row, parent, false)) as LinearLayout;
             var intestazione = resView.FindViewById<TextView>(Resource.Id.intestazioneTextView);
             var indirizzo = resView.FindViewById<TextView>(Resource.Id.indirizzoTextView);

@@ -54,7 +54,7 @@ namespace Galroza.Adapters
 			switch (raggruppamento)
 			{
 				//Data Documento
-				case Constants.TipoRaggruppamento.ScadenzaDocumento:
+				case Constants.TipoRaggruppamento.DataDocumento:
 
 					// Dates are compared as dd/MM/yyyy strings below, so documents on the same day
 					// but at different times land under one header. Distinct runs on the date part
@@ -142,12 +142,12 @@ namespace Galroza.Adapters
 
 		public override View GetView(int position, View convertView, ViewGroup parent)
 		{
-			var view = rows[position];
+			var row = rows[position];
 
 			View resView = null;
 
 			//Intestazione
-			if (view is string)
+			if (row is string)
 			{
 				// A recycled convertView may come from the other row type; a missing TextView
 				// shows that, and the row is inflated again.
@@ -160,7 +160,7 @@ namespace Galroza.Adapters
 					intestazione = resView.FindViewById<TextView>(Resource.Id.intestazioneTextView);
 				}
 
-				intestazione.Text = (string)view;
+				intestazione.Text = (string)row;
 				// Header rows are made non-interactive so taps land only on document rows.
 				resView.Clickable = false;
 				resView.LongClickable = false;
@@ -169,14 +169,14 @@ namespace Galroza.Adapters
 			//Documenti
 			else
 			{
-				var view1 = (Documento)view;
+				var documento = (Documento)row;
 
 				resView = (convertView ?? context.LayoutInflater.Inflate(Resource.Layout.documenti_list_row, parent, false)) as LinearLayout;
 				var numeroDocumento = resView.FindViewById<TextView>(Resource.Id.numeroDocumento);
 
 				if (numeroDocumento == null)
 				{
-					resView = context.LayoutInflater.Inflate(Resource.Layout.documenti_list_row, parent, false) as LinearLayout;
+					resView = context.LayoutInflater.Inflate(Resource.Layout.documenti_list_row, parent, false);
 					numeroDocumento = resView.FindViewById<TextView>(Resource.Id.numeroDocumento);
 				}
 
@@ -193,17 +193,17 @@ namespace Galroza.Adapters
 				// including stale values from a recycled view.
 				try
 				{
-					numeroDocumento.SetText(view1.Numero, TextView.BufferType.Normal);
-					docSystemId.SetText(view1.DocSystemID.ToString(), TextView.BufferType.Normal);
-					data.SetText(view1.Data.ToString("dd/MM/yyyy"), TextView.BufferType.Normal);
+					numeroDocumento.SetText(documento.Numero, TextView.BufferType.Normal);
+					docSystemId.SetText(documento.DocSystemID.ToString(), TextView.BufferType.Normal);
+					data.SetText(documento.Data.ToString("dd/MM/yyyy"), TextView.BufferType.Normal);
 
-					mittente.SetText(view1.Mittente, TextView.BufferType.Normal);
-					destinatario.SetText(view1.Destinatario, TextView.BufferType.Normal);
-					oggetto.SetText(view1.Oggetto, TextView.BufferType.Normal);
-					scadenzaData.SetText(view1.DataFirma.ToString("dd/MM/yyyy"), TextView.BufferType.Normal);
-					scadenzaOra.SetText(view1.DataFirma.ToString("HH:mm"), TextView.BufferType.Normal);
+					mittente.SetText(documento.Mittente, TextView.BufferType.Normal);
+					destinatario.SetText(documento.Destinatario, TextView.BufferType.Normal);
+					oggetto.SetText(documento.Oggetto, TextView.BufferType.Normal);
+					scadenzaData.SetText(documento.DataFirma.ToString("dd/MM/yyyy"), TextView.BufferType.Normal);
+					scadenzaOra.SetText(documento.DataFirma.ToString("HH:mm"), TextView.BufferType.Normal);
 
-					if (view1.Firmato)
+					if (documento.Firmato)
 					{
 						// The signing date and time are shown only for signed documents; Invisible
 						// keeps their space so row heights stay equal.

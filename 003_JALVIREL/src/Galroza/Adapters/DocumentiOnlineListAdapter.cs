@@ -51,9 +51,9 @@ namespace Galroza.Adapters
                             _rows.Add(string.Format("Data documento: {0}", item));
                             // Matching is on the formatted dd/MM/yyyy text, so every document on a
                             // given calendar day goes under that day's header, whatever its time.
-                            foreach (DocumentoServer all in Documenti.Where(d => d.Data.ToString("dd/MM/yyyy") == item).OrderBy(d => d.Destinatario).ThenBy(n => n.Numero).ToList())
+                            foreach (DocumentoServer doc in Documenti.Where(d => d.Data.ToString("dd/MM/yyyy") == item).OrderBy(d => d.Destinatario).ThenBy(n => n.Numero).ToList())
                             {
-                                _rows.Add(all);
+                                _rows.Add(doc);
                             }
                         }
                         break;
@@ -66,9 +66,9 @@ namespace Galroza.Adapters
                             // An empty recipient is shown as "Non definito"; a null recipient is
                             // shown as an empty string.
                             _rows.Add(string.Format("Destinatario: {0}", item == string.Empty ? "Non definito" : item));
-                            foreach (DocumentoServer all in Documenti.Where(d => d.Destinatario == item).OrderBy(d => d.Data).ThenBy(n => n.Numero).ToList())
+                            foreach (DocumentoServer doc in Documenti.Where(d => d.Destinatario == item).OrderBy(d => d.Data).ThenBy(n => n.Numero).ToList())
                             {
-                                _rows.Add(all);
+                                _rows.Add(doc);
                             }
                         }
                         break;
@@ -79,9 +79,9 @@ namespace Galroza.Adapters
                         foreach (var item in mittList)
                         {
                             _rows.Add(string.Format("Mittente: {0}", item == string.Empty ? "Non definito" : item));
-                            foreach (DocumentoServer all in Documenti.Where(d => d.Mittente == item).OrderBy(d => d.Data).ThenBy(n => n.Numero).ToList())
+                            foreach (DocumentoServer doc in Documenti.Where(d => d.Mittente == item).OrderBy(d => d.Data).ThenBy(n => n.Numero).ToList())
                             {
-                                _rows.Add(all);
+                                _rows.Add(doc);
                             }
                         }
                         break;
@@ -186,7 +186,7 @@ namespace Galroza.Adapters
                 // inflated instead.
                 if (textView == null)
                 {
-                    view = _context.LayoutInflater.Inflate(Resource.Layout.ItemListDocumentoOnline, parent, false) as LinearLayout;
+                    view = _context.LayoutInflater.Inflate(Resource.Layout.ItemListDocumentoOnline, parent, false);
                     textView = view.FindViewById<TextView>(Resource.Id.fileNameTxtItemListBase);
                 }
 

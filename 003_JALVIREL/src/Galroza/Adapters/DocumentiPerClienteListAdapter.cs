@@ -40,7 +40,6 @@ namespace Galroza.Adapters
 
 		public override Android.Views.View GetView(int position, View convertView, ViewGroup parent)
 		{
-			var docServ = documenti[position];
 			// The recycled view is assumed to use the same layout, because this adapter has only
 			// one row type.
 			LinearLayout view = (convertView ?? context.LayoutInflater.Inflate(Resource.Layout.ItemListDocumentiPerCliente, parent, false)) as LinearLayout;

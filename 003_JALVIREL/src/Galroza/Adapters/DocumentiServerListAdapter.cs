@@ -53,7 +53,6 @@ namespace Galroza.Adapters
 					foreach (var item in docsGroupedByDate)
 					{
 						var counter = 0;
-						string lastHeader = string.Empty;
 						// Dates are compared as "dd/MM/yyyy" strings, so documents on the same day
 						// with different times share one group; the distinct dates are taken
 						// without time, so each day yields exactly one group.
@@ -65,11 +64,10 @@ namespace Galroza.Adapters
 						{
 							// Only the first row of each group carries the header text and
 							// showHeader; the others get an empty header and hide the header view.
-							lastHeader = counter == 0 ? String.Format("Data documento: {0}", item) : string.Empty;
 							rowsDocumenti.Add(new DocumentoServerExtended()
 							{
-								header = lastHeader,
-								showHeader = counter == 0 ? true : false,
+								header = counter == 0 ? String.Format("Data documento: {0}", item) : string.Empty,
+								showHeader = counter == 0,
 								docServer = d
 							});
 
@@ -86,7 +84,6 @@ namespace Galroza.Adapters
 					foreach (var item in datiDestinatario)
 					{
 						int counter = 0;
-						string lastHeader = string.Empty;
 						foreach (
 							DocumentoServer d in
 							documenti
@@ -96,11 +93,10 @@ namespace Galroza.Adapters
 							.ToList()
 							)
 						{
-							lastHeader = counter == 0 ? String.Format("Destinatario: {0}", item) : string.Empty;
 							rowsDocumenti.Add(new DocumentoServerExtended()
 							{
-								header = lastHeader,
-								showHeader = counter == 0 ? true : false,
+								header = counter == 0 ? String.Format("Destinatario: {0}", item) : string.Empty,
+								showHeader = counter == 0,
 								docServer = d
 							});
 							counter++;
@@ -114,7 +110,6 @@ namespace Galroza.Adapters
 					foreach (var item in datiMittente)
 					{
 						int counter = 0;
-						string lastHeader = string.Empty;
 						foreach (
 							DocumentoServer d in
 							documenti
@@ -124,12 +119,10 @@ namespace Galroza.Adapters
 							.ToList()
 							)
 						{
-							lastHeader = counter == 0 ? String.Format("Mittente: {0}", item) : string.Empty;
-
 							rowsDocumenti.Add(new DocumentoServerExtended()
 							{
-								header = lastHeader,
-								showHeader = counter == 0 ? true : false,
+								header = counter == 0 ? String.Format("Mittente: {0}", item) : string.Empty,
+								showHeader = counter == 0,
 								docServer = d
 							});
 
@@ -172,7 +165,7 @@ namespace Galroza.Adapters
 
 			View view = null;
 			if (convertView == null)
-				view = context.LayoutInflater.Inflate(Resource.Layout.DocumentiServerRowItem, parent, false) as LinearLayout;
+				view = context.LayoutInflater.Inflate(Resource.Layout.DocumentiServerRowItem, parent, false);
 			else
 				view = convertView;
 
@@ -188,7 +181,7 @@ namespace Galroza.Adapters
 			var oggettoTextView = view.FindViewById<TextView>(Resource.Id.OggettoRowItem);
 
 			var favoriteButton = view.FindViewById<ImageButton>(Resource.Id.ctlFavoriteButton);
-			((ImageButton)favoriteButton).ContentDescription = position.ToString();
+			favoriteButton.ContentDescription = position.ToString();
 
 			DocumentoServer doc = documentoServerItem.docServer;
 			bool isFavorite = doc.SelezionatoPerDownloadDaServer;
