@@ -49,8 +49,7 @@ namespace JALVIREL.Droid.XamarinBase
             {
                 // Reads the Android ID through the application's ContentResolver; throws if
                 // Current has not been set yet.
-                string dev_id = Android.Provider.Settings.Secure.GetString(MainActivity.Current.ContentResolver, Android.Provider.Settings.Secure.AndroidId);
-                return dev_id;
+                return Android.Provider.Settings.Secure.GetString(MainActivity.Current.ContentResolver, Android.Provider.Settings.Secure.AndroidId);
             }
         }
 

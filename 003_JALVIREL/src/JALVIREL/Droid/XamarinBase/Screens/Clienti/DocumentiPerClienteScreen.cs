@@ -195,7 +195,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Clienti
 			//menu testuale il pù possibile in quanto vogliamo evitare l'uso di risorse esterne
 			var sottoMenuVisualizza = menu.AddSubMenu(VISUALIZZAZIONE, 0, ordine + 1, new Java.Lang.String("Visualizza ..."));
 
-			var visualizzaTuttiIMenu = sottoMenuVisualizza.Add(VISUALIZZAZIONE, 1, ordine + 4, new Java.Lang.String("Tutti i documenti"));
+			var visualizzaTuttiIDocumenti = sottoMenuVisualizza.Add(VISUALIZZAZIONE, 1, ordine + 4, new Java.Lang.String("Tutti i documenti"));
 			var visualizzaTuttiIDocumentiFirmati = sottoMenuVisualizza.Add(GRUPPO_VISUALIZZAZIONE, 2, ordine + 5, new Java.Lang.String("Documenti firmati"));
 			var visualizzaTuttiIDocumentiDaFirmare = sottoMenuVisualizza.Add(GRUPPO_VISUALIZZAZIONE, 3, ordine + 6, new Java.Lang.String("Documenti da firmare"));
 

@@ -73,9 +73,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiLocali
                     // so e.Position indexes that list and not _documentiFiltrati; with grouping, a
                     // row may not be a Documento and the cast would throw.
                     _docCorrente = ((Documento)_rows[e.Position]);
-                    var _nomeFile = OttieniPercorsoCompletoFileCorrente();
-
-                    var intent = GalrozaHelper.GetNamirialIntentForFile(_nomeFile);
+                    var intent = GalrozaHelper.GetNamirialIntentForFile(OttieniPercorsoCompletoFileCorrente());
 
                     try
                     {
@@ -122,7 +120,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiLocali
                     // upper-cased filter searches all of them at once. A filter holding "$" can
                     // match across two fields. Dates use dd/MM/yyyy, so typing "05/2023" finds by
                     // month.
-                    _dizionarioRicerca.Add(doc.DocSystemID, $"{doc.DocSystemID.ToString().ToUpper()}${doc.Data.ToString("dd/MM/yyyy")}${doc.DataFirma.ToString("dd/MM/yyyy")}${doc.Destinatario.ToUpper()}${doc.Mittente.ToUpper()}${doc.Numero.ToUpper()}${doc.Oggetto.ToUpper()}");
+                    _dizionarioRicerca.Add(doc.DocSystemID, $"{doc.DocSystemID}${doc.Data.ToString("dd/MM/yyyy")}${doc.DataFirma.ToString("dd/MM/yyyy")}${doc.Destinatario.ToUpper()}${doc.Mittente.ToUpper()}${doc.Numero.ToUpper()}${doc.Oggetto.ToUpper()}");
                 }
             }
         }
@@ -438,14 +436,14 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiLocali
 
             // The item ids 0 to 4 set here must match the cases in OnOptionsItemSelected; id 0 is
             // the submenu itself and does nothing.
-            var t = menu.AddSubMenu(0, 0, order + 1, new Java.Lang.String("Raggruppa per ..."));
-            t.SetIcon(Resource.Drawable.ic_sort);
+            var raggruppaSubMenu = menu.AddSubMenu(0, 0, order + 1, new Java.Lang.String("Raggruppa per ..."));
+            raggruppaSubMenu.SetIcon(Resource.Drawable.ic_sort);
 
-            var destinatarioItem = t.Add(0, 1, order + 4, new Java.Lang.String("Data documento"));
+            var dataDocumentoItem = raggruppaSubMenu.Add(0, 1, order + 4, new Java.Lang.String("Data documento"));
 
-            IMenuItem item3 = t.Add(sortGroup, 2, order + 5, new Java.Lang.String("Destinatario"));
+            IMenuItem destinatarioItem = raggruppaSubMenu.Add(sortGroup, 2, order + 5, new Java.Lang.String("Destinatario"));
 
-            IMenuItem item4 = t.Add(sortGroup, 3, order + 6, new Java.Lang.String("Mittente"));
+            IMenuItem mittenteItem = raggruppaSubMenu.Add(sortGroup, 3, order + 6, new Java.Lang.String("Mittente"));
 
             var sendAll = menu.AddSubMenu(0, 4, order + 2, new Java.Lang.String("Invia doc firmati"));
             sendAll.SetIcon(Resource.Drawable.ic_sync);

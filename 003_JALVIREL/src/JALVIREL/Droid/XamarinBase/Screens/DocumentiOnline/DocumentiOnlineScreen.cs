@@ -435,7 +435,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
                     case 0:
                         return true;
                     case 1:
-                        Raggruppa(Galroza.Constants.TipoRaggruppamento.Nessuno);
+                        Raggruppa(Galroza.Constants.TipoRaggruppamento.RaggruppaPerData);
                         return true;
                     case 2:
                         Raggruppa(Galroza.Constants.TipoRaggruppamento.PerDestinatario);
@@ -466,7 +466,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
             const int raggruppaManuId = 0;
             const int menuOrder = 1;
 
-            const int nessunRaggruppamentoId = 1;
+            const int raggruppaDataId = 1;
             const int raggruppaDestinatarioId = 2;
             const int raggruppaMittenteId = 3;
             const int aggiornaMenuId = 4;
@@ -475,15 +475,15 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
             const int ownerId = 10;
             int order = 0;
 
-            var sub1 = menu.AddSubMenu(groupId, raggruppaManuId, menuOrder, "Raggruppa per ...");
+            var raggruppaSubMenu = menu.AddSubMenu(groupId, raggruppaManuId, menuOrder, "Raggruppa per ...");
 
-            sub1.SetIcon(Resource.Drawable.IconGroup);
-            sub1.Add(nonowerId, nessunRaggruppamentoId, nessunRaggruppamentoId, "Data documento");
-            sub1.Add(ownerId, raggruppaDestinatarioId, order + 2, "Destinatario");
-            sub1.Add(ownerId, raggruppaMittenteId, order + 3, string.Format("Mittente", order));
+            raggruppaSubMenu.SetIcon(Resource.Drawable.IconGroup);
+            raggruppaSubMenu.Add(nonowerId, raggruppaDataId, order + 1, "Data documento");
+            raggruppaSubMenu.Add(ownerId, raggruppaDestinatarioId, order + 2, "Destinatario");
+            raggruppaSubMenu.Add(ownerId, raggruppaMittenteId, order + 3, "Mittente");
 
-            var subm = menu.AddSubMenu(groupId, aggiornaMenuId, menuOrder, "Aggiorna");
-            subm.SetIcon(Resource.Drawable.transfer_icon);
+            var aggiornaSubMenu = menu.AddSubMenu(groupId, aggiornaMenuId, menuOrder, "Aggiorna");
+            aggiornaSubMenu.SetIcon(Resource.Drawable.transfer_icon);
 
             return true;
         }

@@ -114,9 +114,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Home
             //Attachment
             List<IParcelable> attachments = new List<IParcelable>();
             Java.IO.File attachment = new Java.IO.File(attachmentPath);
-
-            Android.Net.Uri U = Android.Net.Uri.FromFile(attachment);
-            attachments.Add(U);
+            attachments.Add(Android.Net.Uri.FromFile(attachment));
             emailIntent.PutParcelableArrayListExtra(Intent.ExtraStream, attachments);
 
             var builder = new StrictMode.VmPolicy.Builder();

@@ -273,33 +273,25 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Server
             ISubMenu selectMenu = menu.AddSubMenu(0, 0, order + 1, new Java.Lang.String("Seleziona ..."));
             selectMenu.SetHeaderIcon(Resource.Drawable.DownloadFromServer_Icon);
             selectMenu.SetIcon(Resource.Drawable.DownloadFromServer_Icon);
-            global::Android.Views.IMenuItem menuSelectTutto = null;
-            menuSelectTutto = selectMenu.Add(menuSelezionaGroupId, menuSelezioneItemId, order + 4, new Java.Lang.String("Tutti"));
+            global::Android.Views.IMenuItem menuSelectTutto = selectMenu.Add(menuSelezionaGroupId, menuSelezioneItemId, order + 4, new Java.Lang.String("Tutti"));
 
-            global::Android.Views.IMenuItem menuSelectNessuno = null;
-            menuSelectNessuno = selectMenu.Add(menuRaggruppaGroupId, menuSelezioneItemId2, order + 5, new Java.Lang.String("Nessuno"));
+            global::Android.Views.IMenuItem menuSelectNessuno = selectMenu.Add(menuRaggruppaGroupId, menuSelezioneItemId2, order + 5, new Java.Lang.String("Nessuno"));
 
-            global::Android.Views.IMenuItem menuSelectInverti = null;
-            menuSelectInverti = selectMenu.Add(menuRaggruppaGroupId, menuSelezioneItemId3, order + 6, new Java.Lang.String("Inverti"));
+            global::Android.Views.IMenuItem menuSelectInverti = selectMenu.Add(menuRaggruppaGroupId, menuSelezioneItemId3, order + 6, new Java.Lang.String("Inverti"));
 
-            global::Android.Views.IMenuItem scaricaSelezionati = null;
-            scaricaSelezionati = menu.Add(menuRaggruppaGroupId, 4, order + 2, new Java.Lang.String("Scarica selezionati"));
+            global::Android.Views.IMenuItem scaricaSelezionati = menu.Add(menuRaggruppaGroupId, 4, order + 2, new Java.Lang.String("Scarica selezionati"));
             scaricaSelezionati.SetIcon(Resource.Drawable.DownloadFromServer_Icon);
 
-            global::Android.Views.IMenuItem aggiornaDocumenti = null;
-            aggiornaDocumenti = menu.Add(menuRaggruppaGroupId, 5, order + 3, new Java.Lang.String("Aggiorna elenco"));
+            global::Android.Views.IMenuItem aggiornaDocumenti = menu.Add(menuRaggruppaGroupId, 5, order + 3, new Java.Lang.String("Aggiorna elenco"));
             aggiornaDocumenti.SetIcon(Resource.Drawable.UpdateFromServer_Icon);
 
             ISubMenu groupMenu = menu.AddSubMenu(0, 6, order + 1, new Java.Lang.String("Raggruppa per ..."));
             groupMenu.SetIcon(Resource.Drawable.GroupBy_Icon);
-            global::Android.Views.IMenuItem groupData = null;
-            groupData = groupMenu.Add(0, 7, order + 4, new Java.Lang.String("Data documento"));
+            global::Android.Views.IMenuItem groupData = groupMenu.Add(0, 7, order + 4, new Java.Lang.String("Data documento"));
 
-            global::Android.Views.IMenuItem groupDestinatario = null;
-            groupDestinatario = groupMenu.Add(menuRaggruppaGroupId, 8, order + 5, new Java.Lang.String("Destinatario"));
+            global::Android.Views.IMenuItem groupDestinatario = groupMenu.Add(menuRaggruppaGroupId, 8, order + 5, new Java.Lang.String("Destinatario"));
 
-            global::Android.Views.IMenuItem groupMittente = null;
-            groupMittente = groupMenu.Add(menuRaggruppaGroupId, 9, order + 6, new Java.Lang.String("Mittente"));
+            global::Android.Views.IMenuItem groupMittente = groupMenu.Add(menuRaggruppaGroupId, 9, order + 6, new Java.Lang.String("Mittente"));
 
 
             return base.OnCreateOptionsMenu(menu);
