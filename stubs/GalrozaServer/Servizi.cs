@@ -84,7 +84,7 @@ namespace GalrozaServer
 
         public Security_Exception Dm_Profile_SetDocument(string sessionId, int docNumber, Galroza_File file, bool autoSwitchToDmRevisioni)
         {
-            Sessione(sessionId);
+            ControllaSessione(sessionId);
             if (!_profili.ContainsKey(docNumber))
                 return Security_Exception.Document_Not_Exist;
             if (file?.File == null)
@@ -122,7 +122,7 @@ namespace GalrozaServer
         /// </summary>
         public string Dm_Profile_GetData(string sessionId, Dm_Profile_Select select, Dm_Profile_Search search)
         {
-            Sessione(sessionId);
+            ControllaSessione(sessionId);
             var nomi = Colonne().Select(c => new { c.Name, Campo = (Base_Selected)c.GetValue(select) })
                 .Where(c => c.Campo != null && c.Campo.Selected).OrderBy(c => c.Campo.Index).Select(c => c.Name).ToList();
             var tabella = new DataTable("Table");
@@ -144,13 +144,13 @@ namespace GalrozaServer
 
         public Dm_Elenco_Ricerche[] Dm_Elenco_Ricerche_GetData(string sessionId, string orderBy)
         {
-            Sessione(sessionId);
+            ControllaSessione(sessionId);
             return _viste.Select(v => new Dm_Elenco_Ricerche { ID = (string)v.Attribute("id"), NOMERICERCA = (string)v.Attribute("nome") }).ToArray();
         }
 
         public Dm_Tabelle[] Dm_Tabelle_Stato_GetData(string sessionId, string orderBy)
         {
-            Sessione(sessionId);
+            ControllaSessione(sessionId);
             return _stati.Select((s, i) => new Dm_Tabelle { ID = i + 1, VALORE = s }).ToArray();
         }
 
@@ -169,7 +169,7 @@ namespace GalrozaServer
         /// <summary>Stores the profile's new state, which must be one of the states.</summary>
         public Dm_Profile_Result Dm_Profile_Update(string sessionId, Dm_Profile_ForUpdate profile)
         {
-            Sessione(sessionId);
+            ControllaSessione(sessionId);
             if (profile == null || !_profili.TryGetValue(profile.DocNumber, out var profilo))
                 return new Dm_Profile_Result { EXCEPTION = Security_Exception.Dm_Profile_Not_Found };
             var stato = _stati.FirstOrDefault(s => string.Equals(s, profile.Stato, StringComparison.OrdinalIgnoreCase));
@@ -181,7 +181,7 @@ namespace GalrozaServer
 
         #endregion
 
-        private void Sessione(string sessionId)
+        private void ControllaSessione(string sessionId)
         {
             if (!IsActive(sessionId))
                 throw new InvalidOperationException("Sessione non valida o scaduta.");
@@ -189,7 +189,7 @@ namespace GalrozaServer
 
         private XElement Profilo(string sessionId, int docNumber)
         {
-            Sessione(sessionId);
+            ControllaSessione(sessionId);
             if (!_profili.TryGetValue(docNumber, out var profilo))
                 throw new InvalidOperationException($"Il documento {docNumber} non esiste.");
             return profilo;
@@ -197,7 +197,7 @@ namespace GalrozaServer
 
         private XElement Vista(string sessionId, string id)
         {
-            Sessione(sessionId);
+            ControllaSessione(sessionId);
             return _viste.FirstOrDefault(v => (string)v.Attribute("id") == id)
                 ?? throw new InvalidOperationException($"La ricerca {id} non esiste.");
         }

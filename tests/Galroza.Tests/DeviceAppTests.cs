@@ -28,7 +28,7 @@ namespace Galroza.Tests
                 DocumentiManager.DeleteDocumenti();
                 DocumentiServerManager.DeleteDocumenti();
                 ClientiManager.DeleteClienti();
-                using (var device = DeviceDiProvaOnline.Avvia())
+                using (var device = DeviceDiProvaComune.Avvia())
                 {
                     device.Esegui("screen", "DocumentiServerScreen in TabBar  tabs: 0:Server* 1:Da firmare 2:Clienti 3:Impostazioni",
                         "#titoloTextView \"Documenti sul server: 0", "#documentiServerListView", "5 Aggiorna elenco");
@@ -45,7 +45,7 @@ namespace Galroza.Tests
                 GalrozaConfigurazione.OfflineMode = "false";
                 GalrozaConfigurazione.ViewID = string.Empty;
                 GalrozaConfigurazione.ServerAddress = "127.0.0.1:" + ServerDiProva.PortaLibera();
-                using (var device = DeviceDiProvaOnline.Avvia())
+                using (var device = DeviceDiProvaComune.Avvia())
                 {
                     device.Esegui("wait", "DocumentiOnlineScreen in TabBar  tabs: 0:Documenti* 1:Clienti 2:Impostazioni",
                         "#documentiListView", "-- dialog: Collegamento al server", "Vista non ancora verificata");

@@ -21,10 +21,10 @@ namespace Galroza.Tests
             DocumentiManager.DeleteDocumenti();
             ClientiManager.SaveCliente(new Cliente { Codice = "Rossi", RagioneSociale = "Rossi spa", PersonaRiferimento = "Mario", Indirizzo = "Via Roma 1" });
             ClientiManager.SaveCliente(new Cliente { Codice = "Bianchi", RagioneSociale = "Bianchi srl", PersonaRiferimento = "Anna", Indirizzo = "Corso Italia 5" });
-            Documento ordine = DeviceDiProvaOnline.DocumentoInLocale(1, "Rossi", "Ordine");
-            DeviceDiProvaOnline.DocumentoInLocale(2, "Rossi", "Contratto");
-            DeviceDiProvaOnline.DocumentoInLocale(3, "Bianchi", "Verbale");
-            using (var device = DeviceDiProvaOnline.Avvia())
+            Documento ordine = DeviceDiProvaComune.DocumentoInLocale(1, "Rossi", "Ordine");
+            DeviceDiProvaComune.DocumentoInLocale(2, "Rossi", "Contratto");
+            DeviceDiProvaComune.DocumentoInLocale(3, "Bianchi", "Verbale");
+            using (var device = DeviceDiProvaComune.Avvia())
             {
                 device.Esegui("tab Clienti", "[0]  #intestazioneTextView \"Bianchi srl (Anna)\"  #indirizzoTextView \"Corso Italia 5\"", "[1]  #intestazioneTextView \"Rossi spa (Mario)\"");
                 Assert.DoesNotContain("Verbale", device.Esegui("row 1", "== DocumentiPerClienteScreen", "#ragioneSocialeClienteTextView \"Rossi spa\"", "\"Ordine\"", "\"Contratto\""));

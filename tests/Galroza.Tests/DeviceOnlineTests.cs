@@ -24,7 +24,7 @@ namespace Galroza.Tests
         public void DocumentiOnline_FiltraRaggruppaEUnDocumentoFirmatoVaSulServerFirmatoEEsceDallElenco()
         {
             using (var server = new ServerDiProva())
-            using (var device = DeviceDiProvaOnline.AvviaOnline(server))
+            using (var device = DeviceDiProvaComune.AvviaOnline(server))
             {
                 device.Esegui("wait Trovati 2 documenti sul server", "DocumentiOnlineScreen in TabBar  tabs: 0:Documenti* 1:Clienti 2:Impostazioni");
                 device.Esegui("dialog OK");
@@ -49,7 +49,7 @@ namespace Galroza.Tests
         public void DocumentiOnline_UnCaricamentoRifiutatoOUnServerCheNonRispondeLascianoIlDocumentoInElenco()
         {
             using (var server = new ServerDiProva())
-            using (var device = DeviceDiProvaOnline.AvviaOnline(server))
+            using (var device = DeviceDiProvaComune.AvviaOnline(server))
             {
                 device.Esegui("wait Trovati 2 documenti sul server");
                 device.Esegui("dialog OK");

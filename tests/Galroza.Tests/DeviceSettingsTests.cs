@@ -18,9 +18,9 @@ namespace Galroza.Tests
         [Fact]
         public void Impostazioni_EliminaTuttiIDatiLocaliEInviaIlLogPerPosta()
         {
-            DeviceDiProvaOnline.DocumentoInLocale(1, "Rossi", "Ordine");
+            DeviceDiProvaComune.DocumentoInLocale(1, "Rossi", "Ordine");
             DocumentiServerManager.UpdateDocumento(new DocumentoServer { DocSystemID = 2, Oggetto = "Verbale", Numero = "N-2", Destinatario = "Bianchi", Mittente = "Ufficio" });
-            using (var device = DeviceDiProvaOnline.Avvia())
+            using (var device = DeviceDiProvaComune.Avvia())
             {
                 device.Esegui("tab Impostazioni", "SettingsScreen");
                 device.Esegui("tap eliminaTuttoButton", "-- dialog: Eliminazione totale dati terminale");

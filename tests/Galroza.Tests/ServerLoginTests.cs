@@ -21,7 +21,7 @@ namespace Galroza.Tests
         private static bool AttivaSulServer(string sessione) => GalrozaManager.GalrozaProxyWebServiceProvider.ClientLogin.IsActive(sessione);
 
         [Fact]
-        public async Task LoginDeviceTask_CredenzialiGiuste_AprenUnaSessione()
+        public async Task LoginDeviceTask_CredenzialiGiuste_ApronoUnaSessione()
         {
             using (new ServerDiProva())
             {

@@ -15,11 +15,11 @@ namespace Galroza.Tests
     /// The app on the device stand-in in this process, on the BL tests' data folder (tests using it
     /// are in their collection and touch BLDati first: the app and the BL share static state).
     /// </summary>
-    internal static class DeviceDiProvaOnline
+    internal static class DeviceDiProvaComune
     {
         public static Device Avvia()
         {
-            return new Device(Path.Combine(Path.GetDirectoryName(typeof(DeviceDiProvaOnline).Assembly.Location), "JALVIREL.dll"));
+            return new Device(Path.Combine(Path.GetDirectoryName(typeof(DeviceDiProvaComune).Assembly.Location), "JALVIREL.dll"));
         }
 
         /// <summary>
