@@ -48,7 +48,7 @@ namespace Galroza.BL.Managers
             // so leftover duplicates could shadow the new values.
             DataManager.DeleteParametriConfigurazione();
             DataManager.SaveParametriConfigurazione(parametri);
-            parametriConfigurazione = ParametriConfigurazioneManager.OttieniParametriConfigurazione();
+            parametriConfigurazione = parametri;
         }
 
         public static IList<ParametroConfigurazione> OttieniParametriConfigurazione()
