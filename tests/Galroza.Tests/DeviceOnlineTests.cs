@@ -69,6 +69,44 @@ namespace Galroza.Tests
                 GalrozaConfigurazione.ServerAddress = "127.0.0.1:" + ServerDiProva.PortaLibera();
                 device.Esegui("sign");
                 device.Esegui("wait Il server non risponde all'indirizzo configurato.", "-- dialog: Collegamento al server", "\"N-201\"", "\"N-202\"");
+                device.Esegui("dialog OK");
+
+                // A tap while the server does not answer does not block the later taps.
+                device.Esegui("row 1");
+                device.Esegui("wait Il server non risponde all'indirizzo configurato.");
+                device.Esegui("dialog OK");
+                GalrozaConfigurazione.ServerAddress = "127.0.0.1:" + server.Porta;
+                device.Esegui("row 1");
+                device.Esegui("wait == another app");
+            }
+        }
+
+        [Fact]
+        public void ElencoDocumenti_UnErroreDelServerSullElencoEMostrato_InLineaEFuoriLinea()
+        {
+            // The server fails the list: a profile of the view's state has no date.
+            string dati = Path.Combine(BLDati.Cartella, "DatiServerSenzaData");
+            Directory.CreateDirectory(Path.Combine(dati, "files"));
+            File.WriteAllText(Path.Combine(dati, "archivio.xml"), "<archivio><utente nome=\"admin\" password=\"123\" /><stato valore=\"FIRMATO\" />"
+                + "<vista id=\"V-FIRMA\" nome=\"Vista Firma grafometrica\" stato=\"DA FIRMARE\" /><profilo DOCNUMBER=\"201\" DATADOC=\"\" STATO=\"DA FIRMARE\" FILE=\""
+                + Path.Combine(ServerDiProva.DatiServer, "files", "doc201.pdf") + "\" /></archivio>");
+            using (var server = new ServerDiProva(dati))
+            {
+                using (var device = DeviceDiProvaComune.AvviaOnline(server))
+                {
+                    device.Esegui("wait -- dialog: Errore", "DATADOC");
+                    device.Esegui("dialog OK");
+                    device.Esegui("menu Aggiorna");
+                    device.Esegui("wait -- dialog: Errore", "DATADOC");
+                    device.Esegui("dialog OK");
+                    device.Configura(server.Porta, true);
+                    device.Esegui("quit");
+                }
+                using (var device = DeviceDiProvaComune.Avvia())
+                {
+                    device.Esegui("menu Aggiorna elenco");
+                    device.Esegui("wait -- dialog: Errore", "DATADOC", "DocumentiServerScreen");
+                }
             }
         }
     }

@@ -19,11 +19,11 @@ namespace Galroza.Tests
         private readonly string _utente = GalrozaConfigurazione.UserName, _password = GalrozaConfigurazione.UserPassword,
             _viewName = GalrozaConfigurazione.ViewName, _stato = GalrozaConfigurazione.Stato, _offline = GalrozaConfigurazione.OfflineMode;
 
-        public ServerDiProva()
+        /// <summary>The tests' own data folder, or the one given.</summary>
+        public ServerDiProva(string dati = null)
         {
             Porta = PortaLibera();
-            string dati = Path.Combine(Path.GetDirectoryName(new Uri(typeof(ServerDiProva).Assembly.CodeBase).LocalPath), "DatiServer");
-            _server = new GalrozaServer.Server(Porta, dati);
+            _server = new GalrozaServer.Server(Porta, dati ?? DatiServer);
             _server.Start();
             GalrozaConfigurazione.ServerAddress = "127.0.0.1:" + Porta;
             GalrozaConfigurazione.UserName = "admin";
@@ -37,6 +37,8 @@ namespace Galroza.Tests
         }
 
         public int Porta { get; }
+
+        public static string DatiServer => Path.Combine(Path.GetDirectoryName(new Uri(typeof(ServerDiProva).Assembly.CodeBase).LocalPath), "DatiServer");
 
         /// <summary>Logs in with the settings' credentials and keeps the session, as the configuration screen does.</summary>
         public async Task<string> Login()

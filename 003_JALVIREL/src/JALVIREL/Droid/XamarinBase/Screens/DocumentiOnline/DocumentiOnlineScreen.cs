@@ -177,6 +177,10 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
                                                                                   .SetCancelable(false)
                                                                                   .Show();
                     }
+                    finally
+                    {
+                        _operationInProgress = false;
+                    }
 
                 };
             }
@@ -365,9 +369,26 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
                 
 	            // This replaces the whole list, so earlier local removals are lost in favour of
 	            // what the server returns.
-	            _documentiOnline = await GalrozaManager.OttieniElencoDocumentiPerVistaTask();
+                try
+                {
+	                _documentiOnline = await GalrozaManager.OttieniElencoDocumentiPerVistaTask();
+                }
+                catch (Exception ex)
+                {
+                    LoggerManager.Error(ex);
+                    RunOnUiThread(() => { if (Progress != null) Progress.Hide(); });
 
-                GalrozaManager.Logout(false);
+                    new Android.App.AlertDialog.Builder(this).SetPositiveButton("OK", (s, a) => { })
+                                                             .SetMessage(ex.Message)
+                                                             .SetTitle("Errore")
+                                                             .SetCancelable(false)
+                                                             .Show();
+                    return;
+                }
+                finally
+                {
+                    GalrozaManager.Logout(false);
+                }
 	            AggiornaDocumentiOnline();
             }
         }

@@ -188,10 +188,28 @@ namespace JALVIREL.Droid.XamarinBase.Screens.Server
                     if (Progress != null)
                         Progress.SetMessage(ProgressMessaggio);
                 });
-                List<DocumentoServer> docs = await GalrozaManager.OttieniElencoDocumentiPerVistaTask();
-                // Logs out right after fetching. Every server operation on this screen logs in
-                // again through CheckIfSystemLoggedIn.
-                GalrozaManager.Logout(false);
+                List<DocumentoServer> docs;
+                try
+                {
+                    docs = await GalrozaManager.OttieniElencoDocumentiPerVistaTask();
+                }
+                catch (Exception ex)
+                {
+                    LoggerManager.Error(ex);
+                    RunOnUiThread(() =>
+                    {
+                        if (Progress != null)
+                            Progress.Hide();
+                        new AlertDialog.Builder(this).SetPositiveButton("OK", (s, a) => { }).SetMessage(ex.Message).SetTitle("Errore").SetCancelable(false).Show();
+                    });
+                    return;
+                }
+                finally
+                {
+                    // Logs out right after fetching. Every server operation on this screen logs in
+                    // again through CheckIfSystemLoggedIn.
+                    GalrozaManager.Logout(false);
+                }
                 AggiornaDocumentiRicevutiDalServer(docs);
             }
 
