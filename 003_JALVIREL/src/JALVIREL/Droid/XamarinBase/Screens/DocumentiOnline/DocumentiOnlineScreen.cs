@@ -371,7 +371,7 @@ namespace JALVIREL.Droid.XamarinBase.Screens.DocumentiOnline
 	            // what the server returns.
                 try
                 {
-	                _documentiOnline = await GalrozaManager.OttieniElencoDocumentiPerVistaTask();
+                    _documentiOnline = await GalrozaManager.OttieniElencoDocumentiPerVistaTask();
                 }
                 catch (Exception ex)
                 {
